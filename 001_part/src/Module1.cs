@@ -1,21 +1,5 @@
-internal class Module1
+internal partial class Module1
 {
-	/// <summary>
-	/// Values stored through EncodePointer in this file must come back through here before they are
-	/// dereferenced. The reliability contract allows the call inside constrained regions.
-	/// </summary>
-	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint = "DecodePointer")]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-    [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    [System.Security.SecurityCritical]
-    public static extern unsafe void* DecodePointer(void* Ptr);
-
-	[System.Runtime.InteropServices.DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
-	[System.Security.SecurityCritical]
-	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    public static extern unsafe void* EncodePointer(void* Ptr);
-
 	/// <summary>
 	/// FixedAddressValueType keeps this static at one address for the life of the domain, so native
 	/// code may hold a pointer to it. The same applies to every field marked this way below.
@@ -63,50 +47,30 @@ internal class Module1
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static unsafe void* egq;
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.locale.id* hku(std.locale.id* p0, ulong p1);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* @new(ulong p0);
 
 	internal static double hypot(double x, double y)
 	{
 		return _hypot(x, y);
 	}
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxDetectRethrow(void* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern double _hypot(double p0, double p1);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void delete(void* p0);
 
 	/// <summary>
 	/// Integer-exponent power through emh, which covers zero and negative exponents.
@@ -116,13 +80,11 @@ internal class Module1
 		return emh(_X, _Y);
 	}
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hkv(void* p0);
 
@@ -148,35 +110,21 @@ internal class Module1
 	{
 	}
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hkw(sbyte* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hkx(sbyte* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.exception* hky(std.exception* p0, std.exception* p1);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void hkz(std.exception* p0);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern void hla();
 
 	/// <summary>
 	/// Returns _First1 untouched when _Count is zero, so a zero-length copy never reaches memmove,
@@ -186,16 +134,6 @@ internal class Module1
 	{
 		return (((_Count == 0uL) ? _First1 : ((sbyte*)memmove(_First1, _First2, _Count)))); ;
 	}
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void* memmove(void* p0, void* p1, ulong p2);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe void __ExceptionPtrCopy(void* p0, void* p1);
 
 	internal static unsafe void eia(sbyte* _Left, sbyte* _Right)
 	{
@@ -376,8 +314,7 @@ internal class Module1
 		elh(self, true, 0uL);
 	}
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hll(std.dc* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
@@ -1499,8 +1436,9 @@ internal class Module1
 	}
 
 	/// <summary>
-	/// Mirror of fcv in which only the signs of the middle terms change. The gain at DC is 1 and
-	/// the shelf gain amplitude² appears at fs/2, where z = −1.
+	/// Mirror of fcv: plusMinusCos and plusPlusCos swap roles between numerator and denominator, and
+	/// the middle terms change sign. The gain at DC is 1 and the shelf gain amplitude² appears at
+	/// fs/2, where z = −1.
 	/// </summary>
 	internal static unsafe void fcw(Dsp.RBJ.HighShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
 	{
@@ -1514,7 +1452,7 @@ internal class Module1
 		double plusMinusCos = ampPlusOne - ampMinusOneCos;
 		double ampPlusOneCos = ampPlusOne * cosOmega;
 		double plusPlusCos = ampMinusOneCos + ampPlusOne;
-		eoa((Dsp.BiquadBase*)self, plusPlusCos + shelf, (ampPlusOneCos + ampMinusOne) * 2.0, plusPlusCos - shelf, (plusMinusCos + shelf) * amplitude, (ampMinusOne - ampPlusOneCos) * (amplitude * -2.0), (plusMinusCos - shelf) * amplitude);
+		eoa((Dsp.BiquadBase*)self, plusMinusCos + shelf, (ampMinusOne - ampPlusOneCos) * 2.0, plusMinusCos - shelf, (plusPlusCos + shelf) * amplitude, (ampMinusOne + ampPlusOneCos) * (amplitude * -2.0), (plusPlusCos - shelf) * amplitude);
 	}
 
 	/// <summary>
@@ -3287,258 +3225,193 @@ internal class Module1
 		return info;
 	}
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlb(int p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlc(int p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hld(std._Container_base0* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hle(std._Container_base0* p0, std._Container_base0* p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe short _Dtest(double* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern double ldexp(double p0, int p1);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern double cosh(double p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern double sinh(double p0);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static extern unsafe bool hlf(std.ios_base* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int hlg(std.ios_base* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe int hlh(std.ios_base* p0, int p1, int p2);
-
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe long hli(std.ios_base* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe long hli(std.ios_base* p0, long p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlj(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlk(std.dc* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.cu* hlm(std.dc* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.ci* hln(std.ci* p0, std.cu* p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2, int p3);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlo(std.ci* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.ci* hlp(std.ci* p0, int p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.ci* hlp(std.ci* p0, double p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlq(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlr(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hls(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlt(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlu(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlv(std.cu* p0, int p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlw(std.cu* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hlx(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hly(std.cu* p0, int p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlz(std.cu* p0, sbyte* p1, sbyte* p2);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hlz(std.cu* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte* hma(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe sbyte hmb(std.dc* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.dc* hmc(std.dc* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.cu* hmd(std.cu* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.ci* hme(std.dc* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hmf(std.ci* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.ci* hmg(std.ci* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int hmh(std.cu* p0, sbyte p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe long hmi(std.cu* p0, sbyte* p1, long p2);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static extern bool hmj();
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.exception* hky(std.exception* p0, sbyte** p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe std.iw* hmk(std.iw* p0, long p1);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
-	[System.Security.SuppressUnmanagedCodeSecurity]
-	internal static extern unsafe short _Exp(double* p0, double p1, short p2);
-
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void* _getFiberPtrId();
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void _amsg_exit(int p0);
 
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
+	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
 
@@ -5413,5 +5286,699 @@ internal class Module1
 		methodHandle = moduleHandle.ResolveMethodHandle((int)(nint)methodToken);
 		System.IntPtr functionPointer = methodHandle.GetFunctionPointer();
 		return (delegate*<void*>)functionPointer.ToPointer();
+	}
+
+	/// <summary>
+	/// Stores a0 as given and the other five coefficients divided by it, in the order a0, a1, a2,
+	/// b0, b1, b2; enq reads a0 back.
+	/// </summary>
+	internal static unsafe void eoa(Dsp.BiquadBase* self, double a0, double a1, double a2, double b0, double b1, double b2)
+	{
+		double* coefficients = (double*)self;
+		coefficients[0] = a0;
+		coefficients[1] = a1 / a0;
+		coefficients[2] = a2 / a0;
+		coefficients[3] = b0 / a0;
+		coefficients[4] = b1 / a0;
+		coefficients[5] = b2 / a0;
+	}
+
+	/// <summary>
+	/// One pole and one zero: (1 − zero·z^-1) / (1 − pole·z^-1), from their real parts.
+	/// </summary>
+	internal static unsafe void eob(Dsp.BiquadBase* self, std.av pole, std.av zero)
+	{
+		eoa(self, 1.0, -emy(&pole), 0.0, 1.0, -emy(&zero), 0.0);
+	}
+
+	/// <summary>
+	/// Two poles and two zeros: (1 − z1·z^-1)(1 − z2·z^-1) / ((1 − p1·z^-1)(1 − p2·z^-1)), whose
+	/// middle terms are minus the sums and whose last terms are the products, real parts taken.
+	/// </summary>
+	internal static unsafe void eoc(Dsp.BiquadBase* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
+	{
+		std.av poleProduct = pole1;
+		enn(&poleProduct, &pole2);
+		std.av zeroProduct = zero1;
+		enn(&zeroProduct, &zero2);
+		eoa(self, 1.0, -(emy(&pole1) + emy(&pole2)), emy(&poleProduct), 1.0, -(emy(&zero1) + emy(&zero2)), emy(&zeroProduct));
+	}
+
+	/// <summary>
+	/// The pair holds its poles, then its zeros, each as first and second. When the second pole and
+	/// the second zero are both zero it is a single pole and zero.
+	/// </summary>
+	internal static unsafe void enw(Dsp.BiquadBase* self, Dsp.PoleZeroPair* pair)
+	{
+		std.av* values = (std.av*)pair;
+		double* parts = (double*)pair;
+		if (parts[2] == 0.0 && parts[3] == 0.0 && parts[6] == 0.0 && parts[7] == 0.0)
+		{
+			eob(self, values[0], values[2]);
+		}
+		else
+		{
+			eoc(self, values[0], values[2], values[1], values[3]);
+		}
+	}
+
+	/// <summary>
+	/// Scales the numerator b0, b1, b2, and so the gain.
+	/// </summary>
+	internal static unsafe void eof(Dsp.BiquadBase* self, double scale)
+	{
+		double* coefficients = (double*)self;
+		coefficients[3] = coefficients[3] * scale;
+		coefficients[4] = coefficients[4] * scale;
+		coefficients[5] = coefficients[5] * scale;
+	}
+
+	/// <summary>
+	/// The pair that starts the state, then its gain, which follows the 64-byte pair.
+	/// </summary>
+	internal static unsafe void eod(Dsp.BiquadBase* self, Dsp.BiquadPoleState* bps)
+	{
+		enw(self, (Dsp.PoleZeroPair*)bps);
+		eof(self, *((double*)((byte*)bps + 64)));
+	}
+
+	/// <summary>
+	/// Complex self *= _Right.
+	/// </summary>
+	internal static unsafe void epn(std.dn* self, std.av* _Right)
+	{
+		double* left = (double*)self;
+		double* right = (double*)_Right;
+		double real = (left[0] * right[0]) - (left[1] * right[1]);
+		left[1] = (left[0] * right[1]) + (left[1] * right[0]);
+		left[0] = real;
+	}
+
+	/// <summary>
+	/// Complex self /= _Right.
+	/// </summary>
+	internal static unsafe void epo(std.dn* self, std.av* _Right)
+	{
+		double* left = (double*)self;
+		double* right = (double*)_Right;
+		double denominator = (right[0] * right[0]) + (right[1] * right[1]);
+		double real = ((left[0] * right[0]) + (left[1] * right[1])) / denominator;
+		left[1] = ((left[1] * right[0]) - (left[0] * right[1])) / denominator;
+		left[0] = real;
+	}
+
+	/// <summary>
+	/// Sets both complex values of the pair to zero.
+	/// </summary>
+	internal static unsafe void elb(std.dq* self)
+	{
+		double* parts = (double*)self;
+		parts[0] = 0.0;
+		parts[1] = 0.0;
+		parts[2] = 0.0;
+		parts[3] = 0.0;
+	}
+
+	/// <summary>
+	/// A Filter owns nothing here, so its destructor releases nothing.
+	/// </summary>
+	internal static unsafe void ewe(Dsp.Filter* self)
+	{
+	}
+
+	/// <summary>
+	/// The ParamInfo builders below write their ParamID into info and return info; ezg writes
+	/// idNone, the fallback past a design's count, ezx the cutoff and ezy the centre frequency.
+	/// </summary>
+	internal static unsafe Dsp.ParamInfo* ezg(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idNone;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* ezw(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idSampleRate;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* ezx(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idFrequency;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* ezy(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idFrequency;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* ezz(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idQ;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* faa(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idBandwidth;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fab(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idBandwidthHz;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fac(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idGain;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fad(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idSlope;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fae(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idRippleDb;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* faf(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idStopDb;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fag(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idRolloff;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fah(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idPoleRho;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fai(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idPoleTheta;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* faj(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idZeroRho;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fak(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idZeroTheta;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fal(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idPoleReal;
+		return info;
+	}
+
+	internal static unsafe Dsp.ParamInfo* fam(Dsp.ParamInfo* info)
+	{
+		*((int*)info) = (int)Dsp.ParamID.idZeroReal;
+		return info;
+	}
+
+	/// <summary>
+	/// Base constructors of the designs: nothing in this module reads their fields, so each returns
+	/// self as it is, like eog(Biquad*).
+	/// </summary>
+	internal static unsafe Dsp.jj* fez(Dsp.jj* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.jk* ffb(Dsp.jk* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.jl* ffc(Dsp.jl* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.jm* ffe(Dsp.jm* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.te* gus(Dsp.te* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tg* gux(Dsp.tg* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.th* gva(Dsp.th* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tj* gvf(Dsp.tj* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tk* gvi(Dsp.tk* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tl* gvl(Dsp.tl* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tn* gvo(Dsp.tn* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.to* gvr(Dsp.to* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tp* gvu(Dsp.tp* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tq* gvx(Dsp.tq* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tr* gwa(Dsp.tr* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ts* gwd(Dsp.ts* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tt* gwg(Dsp.tt* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tu* gwj(Dsp.tu* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tv* gwm(Dsp.tv* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tw* gwp(Dsp.tw* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tx* gws(Dsp.tx* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ty* gwv(Dsp.ty* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.tz* gwy(Dsp.tz* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ua* gxb(Dsp.ua* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ub* gxe(Dsp.ub* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uc* gxh(Dsp.uc* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ud* gxk(Dsp.ud* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ue* gxn(Dsp.ue* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uf* gxq(Dsp.uf* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ug* gxt(Dsp.ug* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ui* gxy(Dsp.ui* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uj* gyb(Dsp.uj* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uk* gye(Dsp.uk* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ul* gyh(Dsp.ul* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.um* gyk(Dsp.um* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.un* gyn(Dsp.un* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uo* gyq(Dsp.uo* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.up* gyt(Dsp.up* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uq.ur* haw(Dsp.uq.ur* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.ut.uu* hba(Dsp.ut.uu* self)
+	{
+		return self;
+	}
+
+	internal static unsafe Dsp.uw.ux* hbf(Dsp.uw.ux* self)
+	{
+		return self;
+	}
+
+	/// <summary>
+	/// Frees the heap buffer of a built string whose capacity is 16 or more, then leaves it in its
+	/// 16-byte small buffer: capacity 15, size newSize and a terminating zero.
+	/// </summary>
+	internal static unsafe void elh(std.bx* self, bool built, ulong newSize)
+	{
+		ulong* sizes = (ulong*)((byte*)self + 16);
+		if (built && sizes[1] >= 16uL)
+		{
+			ema((std.dt*)self, *((sbyte**)self), sizes[1] + 1uL);
+		}
+		sizes[1] = 15uL;
+		sizes[0] = newSize;
+		*((sbyte*)self + newSize) = 0;
+	}
+
+	/// <summary>
+	/// Same as elh for two-byte chars: the small buffer holds 8 of them, so the heap is used from
+	/// capacity 8 and the small capacity is 7.
+	/// </summary>
+	internal static unsafe void exh(std.cj* self, bool built, ulong newSize)
+	{
+		ulong* sizes = (ulong*)((byte*)self + 16);
+		if (built && sizes[1] >= 8uL)
+		{
+			exs((std.ed*)self, *((char**)self), sizes[1] + 1uL);
+		}
+		sizes[1] = 7uL;
+		sizes[0] = newSize;
+		*((char*)self + newSize) = '\0';
+	}
+
+	/// <summary>
+	/// Frees the vector's buffer, if it holds one, and sets first, last and end to null.
+	/// </summary>
+	internal static unsafe void eon(std.dr* self)
+	{
+		Dsp.PoleZeroPair** pointers = (Dsp.PoleZeroPair**)self;
+		if (pointers[0] != null)
+		{
+			epa((std.ej*)self, pointers[0], (ulong)(pointers[2] - pointers[0]));
+			pointers[0] = null;
+			pointers[1] = null;
+			pointers[2] = null;
+		}
+	}
+
+	/// <summary>
+	/// Copies the pairs of [_First, _Last) to _Dest and returns _Dest past the last one copied.
+	/// </summary>
+	internal static unsafe Dsp.PoleZeroPair* eqy(Dsp.PoleZeroPair* _First, Dsp.PoleZeroPair* _Last, Dsp.PoleZeroPair* _Dest, std.ej* _Al, long p4, std._Nonscalar_ptr_iterator_tag tag)
+	{
+		while (_First != _Last)
+		{
+			*_Dest = *_First;
+			_First = _First + 1;
+			_Dest = _Dest + 1;
+		}
+		return _Dest;
+	}
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static int eeg;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool eec;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool eef;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool eee;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static bool eeo;
+
+	/// <summary>
+	/// Start of the module exit list, held in encoded form like __onexitbegin_app_domain.
+	/// </summary>
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static unsafe delegate*<void>* egn;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static unsafe delegate*<void>* ego;
+
+	/// <summary>
+	/// Capacity of the module exit list in slots.
+	/// </summary>
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static ulong egm;
+
+	/// <summary>
+	/// uint.MaxValue until a reason is recorded.
+	/// </summary>
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static uint __native_dllmain_reason = uint.MaxValue;
+
+	[System.Runtime.CompilerServices.FixedAddressValueType]
+	internal static __enative_startup_state __native_startup_state;
+
+	/// <summary>
+	/// The module constructor: the state gets its starting values, then start-up runs through a
+	/// LanguageSupport whose handle hjx frees even when a stage throws.
+	/// </summary>
+	static unsafe Module1()
+	{
+		hjd();
+		hje();
+		hjf();
+		hjg();
+		hjh();
+		hji();
+		hjj();
+		e.LanguageSupport languageSupport;
+		hjw(&languageSupport);
+		try
+		{
+			hjy(&languageSupport);
+		}
+		finally
+		{
+			hjx(&languageSupport);
+		}
+	}
+
+	/// <summary>
+	/// The stages of start-up in order; hjl and hjp store their own failure messages.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static unsafe void hjq(e.LanguageSupport* self)
+	{
+		hjl(self);
+		_initatexit_app_domain();
+		eea = 1;
+		hjp(self);
+	}
+
+	/// <summary>
+	/// Sets up the module exit list when hja says start-up is needed, then marks the per-process
+	/// part started and the default domain entered.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static void hjc()
+	{
+		if (hja())
+		{
+			_initatexit_m();
+			eec = true;
+			eee = true;
+		}
+	}
+
+	[System.Security.SecurityCritical]
+	internal static unsafe void hjt()
+	{
+		if (hjb())
+		{
+			hjs(null);
+		}
+	}
+
+	/// <summary>
+	/// The module has per-process start-up: its exit list.
+	/// </summary>
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static bool hiy()
+	{
+		return true;
+	}
+
+	/// <summary>
+	/// The module has no native start-up.
+	/// </summary>
+	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+	internal static bool hiz()
+	{
+		return false;
+	}
+
+	/// <summary>
+	/// Runs the module exit list, the last registered function first, then frees it and drops the
+	/// lock reference that _initatexit_m took.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static unsafe void _exit_callback()
+	{
+		if (egn != null)
+		{
+			delegate*<void>* begin = (delegate*<void>*)DecodePointer(egn);
+			delegate*<void>* end = (delegate*<void>*)DecodePointer(ego);
+			while (end > begin)
+			{
+				end = end - 1;
+				(*end)();
+			}
+			System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(begin));
+			egn = null;
+			ego = null;
+			egm = 0uL;
+			hkr();
+		}
+	}
+
+	/// <summary>
+	/// Same as _exit_callback for the app-domain exit list.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static unsafe void _app_exit_callback()
+	{
+		if (__onexitbegin_app_domain != null)
+		{
+			delegate*<void>* begin = (delegate*<void>*)DecodePointer(__onexitbegin_app_domain);
+			delegate*<void>* end = (delegate*<void>*)DecodePointer(__onexitend_app_domain);
+			while (end > begin)
+			{
+				end = end - 1;
+				(*end)();
+			}
+			System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(begin));
+			__onexitbegin_app_domain = null;
+			__onexitend_app_domain = null;
+			__exit_list_size_app_domain = 0uL;
+			hkr();
+		}
+	}
+
+	/// <summary>
+	/// Keeps value alive in a GCHandle whose raw value egq holds; hke rebuilds the handle from it.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static unsafe void hkg(object value)
+	{
+		System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.Alloc(value);
+		egq = System.Runtime.InteropServices.GCHandle.ToIntPtr(handle).ToPointer();
+	}
+
+	/// <summary>
+	/// The lock object: the target of the handle in egq.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static object hkh()
+	{
+		return ((System.Runtime.InteropServices.GCHandle)hke()).Target;
+	}
+
+	/// <summary>
+	/// Frees the handle in egq, which removes the lock.
+	/// </summary>
+	[System.Security.SecurityCritical]
+	internal static unsafe void hki()
+	{
+		((System.Runtime.InteropServices.GCHandle)hke()).Free();
+		egq = null;
 	}
 }

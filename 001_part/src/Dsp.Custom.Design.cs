@@ -1,0 +1,7 @@
+namespace Dsp.Custom.Design
+{
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 48)]
+	internal struct OnePole { }
+	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 48)]
+	internal struct TwoPole { }
+}
