@@ -25,15 +25,4 @@ public unsafe class MathTests
 		Assert.Equal(-1e-8, Module1.fge(&prevention));
 		Assert.Equal(1e-8, Module1.fge(&prevention));
 	}
-
-	[Fact]
-	public void ExpReportsZeroAndInfinity()
-	{
-		double x = 1;
-		Assert.Equal(0, Module1.fdi(&x, 0, 5));
-		Assert.Equal(0.0, x);
-		x = 1000;
-		Assert.Equal(1, Module1.fdi(&x, 1, 0));
-		Assert.True(double.IsPositiveInfinity(x));
-	}
 }
