@@ -65,19 +65,16 @@ public unsafe class BiquadTests
 		Assert.Equal(1.995, Gain(&lowShelf, 48000, 0), 3);
 		Assert.Equal(1.0, Gain(&lowShelf, 48000, 24000), 9);
 
-		Dsp.RBJ.BandShelf bandShelf;
-		Module1.fcx(&bandShelf, 48000, 1000, 6.0, 1.0);
-		Assert.Equal(1.995, Gain(&bandShelf, 48000, 1000), 3);
-	}
-
-	[Fact]
-	public void HighShelfHasItsCornerAtTheCutoff()
-	{
+		// The high shelf mirrors the low one, with its corner at the cutoff and not at fs/2 − cutoff.
 		Dsp.RBJ.HighShelf highShelf;
 		Module1.fcw(&highShelf, 48000, 1000, 6.0, 1.0);
 		Assert.Equal(1.0, Gain(&highShelf, 48000, 0), 9);
 		Assert.Equal(1.995, Gain(&highShelf, 48000, 24000), 3);
 		Assert.Equal(1.413, Gain(&highShelf, 48000, 1000), 3);
+
+		Dsp.RBJ.BandShelf bandShelf;
+		Module1.fcx(&bandShelf, 48000, 1000, 6.0, 1.0);
+		Assert.Equal(1.995, Gain(&bandShelf, 48000, 1000), 3);
 	}
 
 	[Fact]
