@@ -2,7 +2,7 @@
 unsafe
 {
 	Dsp.RBJ.LowPass lowPass;
-	Module1.fcq(&lowPass, 48000.0, 1000.0, 0.7071);
+	Module1.setup(&lowPass, 48000.0, 1000.0, 0.7071);
 	string[] names = { "a0", "a1", "a2", "b0", "b1", "b2" };
 	for (int i = 0; i < names.Length; i++)
 	{
@@ -11,9 +11,9 @@ unsafe
 
 	Dsp.ka design;
 	Dsp.ParamInfo info;
-	for (int i = 0; i < Module1.fnh(&design); i++)
+	for (int i = 0; i < Module1.getNumParams(&design); i++)
 	{
-		System.Console.WriteLine(Module1.evz(Module1.fni(&design, &info, i)));
+		System.Console.WriteLine(Module1.getId(Module1.getParamInfo(&design, &info, i)));
 	}
 }
 

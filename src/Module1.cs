@@ -73,11 +73,11 @@ internal partial class Module1
 	internal static extern unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 	/// <summary>
-	/// Integer-exponent power through emh, which covers zero and negative exponents.
+	/// Integer-exponent power through _Pow_int, which covers zero and negative exponents.
 	/// </summary>
 	internal static double pow(double _X, int _Y)
 	{
-		return emh(_X, _Y);
+		return _Pow_int(_X, _Y);
 	}
 
 	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -214,7 +214,7 @@ internal partial class Module1
 	/// product is infinity. Requires n &gt;= 0, because the loop stops only when the factor counts
 	/// down to exactly zero.
 	/// </summary>
-	internal static double ekl(int n)
+	internal static double factorial(int n)
 	{
 		if (n == 0)
 		{
@@ -237,10 +237,10 @@ internal partial class Module1
 
 	/// <summary>
 	/// Returns (2n−k)! / (2^(n−k) · k! · (n−k)!), building each factorial with the same count-down
-	/// loop as ekl. For n = 2 the values for k = 0, 1, 2 are 24/8 = 3, 6/2 = 3 and 2/2 = 1.
+	/// loop as factorial. For n = 2 the values for k = 0, 1, 2 are 24/8 = 3, 6/2 = 3 and 2/2 = 1.
 	/// Requires 0 &lt;= k &lt;= n, because a negative count never reaches zero in its loop.
 	/// </summary>
-	internal static double ekm(int k, int n)
+	internal static double reverseBessel(int k, int n)
 	{
 		double numerator;
 		double secondFactorial;
@@ -305,8 +305,8 @@ internal partial class Module1
 			}
 			kFactorial = product;
 		}
-		// 2^(n−k) comes from the square-and-multiply in emh and is exact, being a power of two.
-		return (numerator / (emh(2.0, nMinusK) * (kFactorial * secondFactorial)));
+		// 2^(n−k) comes from the square-and-multiply in _Pow_int and is exact, being a power of two.
+		return (numerator / (_Pow_int(2.0, nMinusK) * (kFactorial * secondFactorial)));
 	}
 
 	internal static unsafe void ekx(std.bx* self)
@@ -446,7 +446,7 @@ internal partial class Module1
 	/// then 81, giving 243. _Y = 0 gives 1.0 for any _X. A negative _Y returns the reciprocal, so
 	/// zero to a negative power is infinity.
 	/// </summary>
-	internal static double emh(double _X, int _Y)
+	internal static double _Pow_int(double _X, int _Y)
 	{
 		uint exponent;
 		if (_Y >= 0)
@@ -668,7 +668,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe double enq(Dsp.BiquadBase* self)
+	internal static unsafe double getA0(Dsp.BiquadBase* self)
 	{
 		return *((double*)self);
 	}
@@ -680,7 +680,7 @@ internal partial class Module1
 
 	internal static unsafe Dsp.Biquad* eog(Dsp.Biquad* self, Dsp.BiquadPoleState* bps)
 	{
-		eod((Dsp.BiquadBase*)self, bps);
+		setPoleZeroForm((Dsp.BiquadBase*)self, bps);
 		return self;
 	}
 
@@ -894,14 +894,14 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe void erx(Dsp.Biquad* self, Dsp.PoleZeroPair* pair)
+	internal static unsafe void setPoleZeroPair(Dsp.Biquad* self, Dsp.PoleZeroPair* pair)
 	{
-		enw((Dsp.BiquadBase*)self, pair);
+		setPoleZeroPair((Dsp.BiquadBase*)self, pair);
 	}
 
-	internal static unsafe void ery(Dsp.Biquad* self, double scale)
+	internal static unsafe void applyScale(Dsp.Biquad* self, double scale)
 	{
-		eof((Dsp.BiquadBase*)self, scale);
+		applyScale((Dsp.BiquadBase*)self, scale);
 	}
 
 	internal static unsafe int erz(Dsp.LayoutBase* self)
@@ -910,10 +910,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Inverse hyperbolic sine, ln(x + √(x² + 1)). eti(0) = 0, and eti(0.75) = ln(0.75 + 1.25) = ln
-	/// 2 ≈ 0.693.
+	/// Inverse hyperbolic sine, ln(x + √(x² + 1)). asinh(0) = 0, and asinh(0.75) = ln(0.75 + 1.25)
+	/// = ln 2 ≈ 0.693.
 	/// </summary>
-	internal static double eti(double x)
+	internal static double asinh(double x)
 	{
 		return System.Math.Log(System.Math.Sqrt(((x * x) + 1.0)) + x);
 	}
@@ -923,14 +923,14 @@ internal partial class Module1
 		return System.Math.Pow(((double)_Left), _Right);
 	}
 
-	internal static unsafe void eui(Dsp.Biquad* self, std.av pole, std.av zero)
+	internal static unsafe void setOnePole(Dsp.Biquad* self, std.av pole, std.av zero)
 	{
-		eob((Dsp.BiquadBase*)self, pole, zero);
+		setOnePole((Dsp.BiquadBase*)self, pole, zero);
 	}
 
-	internal static unsafe void euj(Dsp.Biquad* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
+	internal static unsafe void setTwoPole(Dsp.Biquad* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
 	{
-		eoc((Dsp.BiquadBase*)self, pole1, zero1, pole2, zero2);
+		setTwoPole((Dsp.BiquadBase*)self, pole1, zero1, pole2, zero2);
 	}
 
 	/// <summary>
@@ -938,7 +938,7 @@ internal partial class Module1
 	/// complete elliptic integral of the first kind, K(k). k = 0 gives M = 1 and so π/2 ≈ 1.5708.
 	/// |k| must not exceed 1, or the first square root is NaN.
 	/// </summary>
-	internal static double evc(double k)
+	internal static double ellipticK(double k)
 	{
 		double geometric;
 		double arithmetic = 1.0;
@@ -958,7 +958,7 @@ internal partial class Module1
 		return 3.1415926535897931 / (mean + mean);
 	}
 
-	internal static unsafe Dsp.ParamID evz(Dsp.ParamInfo* self)
+	internal static unsafe Dsp.ParamID getId(Dsp.ParamInfo* self)
 	{
 		return ((Dsp.ParamID)(*((int*)self)));
 	}
@@ -1338,11 +1338,12 @@ internal partial class Module1
 
 	/// <summary>
 	/// Second-order low-pass from cutoff and q, with omega = 2π·f/fs and alpha = sin(omega)/(2q).
-	/// eoa gets the denominator terms 1+alpha, −2cos, 1−alpha first and the numerator after them.
+	/// setCoefficients gets the denominator terms 1+alpha, −2cos, 1−alpha first and the numerator
+	/// after them.
 	/// Example fs = 48000, f = 12000, q = 0.7071: omega = π/2, cos = 0 and alpha ≈ 0.7071, giving
 	/// 1.7071, 0, 0.2929 over 0.5, 1, 0.5. Both sets sum to 2, so the gain at DC is exactly 1.
 	/// </summary>
-	internal static unsafe void fcq(Dsp.RBJ.LowPass* self, double sampleRate, double cutoffFrequency, double q)
+	internal static unsafe void setup(Dsp.RBJ.LowPass* self, double sampleRate, double cutoffFrequency, double q)
 	{
 		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
@@ -1351,46 +1352,46 @@ internal partial class Module1
 		double alpha = System.Math.Sin(omega) / (q * 2.0);
 		double oneMinusCos = 1.0 - cosOmega;
 		double halfOneMinusCos = oneMinusCos * 0.5;
-		eoa((Dsp.BiquadBase*)self, (alpha + 1.0), (cosOmega * -2.0), (1.0 - alpha), halfOneMinusCos, oneMinusCos, halfOneMinusCos);
+		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (cosOmega * -2.0), (1.0 - alpha), halfOneMinusCos, oneMinusCos, halfOneMinusCos);
 	}
 
 	/// <summary>
 	/// High-pass counterpart: the same denominator, with numerator (1+cos)/2, −(1+cos), (1+cos)/2.
 	/// At fs/2 (z = −1) numerator and denominator both come to 2(1+cos), so the gain there is 1.
 	/// </summary>
-	internal static unsafe void fcr(Dsp.RBJ.HighPass* self, double sampleRate, double cutoffFrequency, double q)
+	internal static unsafe void setup(Dsp.RBJ.HighPass* self, double sampleRate, double cutoffFrequency, double q)
 	{
 		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		double alpha = System.Math.Sin(omega) / (q * 2.0);
 		double onePlusCos = cosOmega + 1.0;
 		double halfOnePlusCos = onePlusCos * 0.5;
-		eoa((Dsp.BiquadBase*)self, (alpha + 1.0), (cosOmega * -2.0), (1.0 - alpha), halfOnePlusCos, -onePlusCos, halfOnePlusCos);
+		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (cosOmega * -2.0), (1.0 - alpha), halfOnePlusCos, -onePlusCos, halfOnePlusCos);
 	}
 
 	/// <summary>
 	/// bandWidth takes the place that q has in the low-pass. The numerator is scaled by
-	/// alpha·bandWidth = sin(omega)/2, so the peak gain equals bandWidth rather than 1. fct is the
-	/// unit-peak form.
+	/// alpha·bandWidth = sin(omega)/2, so the peak gain equals bandWidth rather than 1. BandPass2's
+	/// setup is the unit-peak form.
 	/// </summary>
-	internal static unsafe void fcs(Dsp.RBJ.BandPass1* self, double sampleRate, double centerFrequency, double bandWidth)
+	internal static unsafe void setup(Dsp.RBJ.BandPass1* self, double sampleRate, double centerFrequency, double bandWidth)
 	{
 		double omega = (centerFrequency * 6.2831853071795862) / sampleRate;
 		double alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
 		double gain = alpha * bandWidth;
-		eoa((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), gain, 0.0, -gain);
+		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), gain, 0.0, -gain);
 	}
 
 	/// <summary>
 	/// The numerator alpha, 0, −alpha gives unit gain at the centre frequency and zeros at DC and
 	/// at fs/2, where alpha − alpha cancels.
 	/// </summary>
-	internal static unsafe void fct(Dsp.RBJ.BandPass2* self, double sampleRate, double centerFrequency, double bandWidth)
+	internal static unsafe void setup(Dsp.RBJ.BandPass2* self, double sampleRate, double centerFrequency, double bandWidth)
 	{
 		double alpha;
 		double omega = (centerFrequency * 6.2831853071795862) / sampleRate;
 		alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
-		eoa((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), alpha, 0.0, -alpha);
+		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), alpha, 0.0, -alpha);
 	}
 
 	/// <summary>
@@ -1398,7 +1399,7 @@ internal partial class Module1
 	/// centre frequency is exactly zero. twoCos is shared because the same term appears in
 	/// numerator and denominator.
 	/// </summary>
-	internal static unsafe void fcu(Dsp.RBJ.BandStop* self, double sampleRate, double centerFrequency, double bandWidth)
+	internal static unsafe void setup(Dsp.RBJ.BandStop* self, double sampleRate, double centerFrequency, double bandWidth)
 	{
 		double twoCos;
 		double alpha;
@@ -1406,7 +1407,7 @@ internal partial class Module1
 		double cosOmega = System.Math.Cos(omega);
 		alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
 		twoCos = cosOmega * -2.0;
-		eoa((Dsp.BiquadBase*)self, (alpha + 1.0), twoCos, (1.0 - alpha), 1.0, twoCos, 1.0);
+		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), twoCos, (1.0 - alpha), 1.0, twoCos, 1.0);
 	}
 
 	/// <summary>
@@ -1415,7 +1416,7 @@ internal partial class Module1
 	/// 2·√amplitude·alpha, with alpha = sin(omega)/2 · √((amplitude + 1/amplitude)(1/shelfSlope −
 	/// 1) + 2). shelfSlope = 1 makes that root √2.
 	/// </summary>
-	internal static unsafe void fcv(Dsp.RBJ.LowShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
+	internal static unsafe void setup(Dsp.RBJ.LowShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
 	{
 		double amplitude = System.Math.Pow(10.0, gainDb / 40.0);
 		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
@@ -1432,15 +1433,15 @@ internal partial class Module1
 		double plusMinusCos = ampPlusOne - ampMinusOneCos;
 		double ampPlusOneCos = ampPlusOne * cosOmega;
 		double plusPlusCos = ampMinusOneCos + ampPlusOne;
-		eoa((Dsp.BiquadBase*)self, plusPlusCos + shelf, (ampPlusOneCos + ampMinusOne) * -2.0, plusPlusCos - shelf, (plusMinusCos + shelf) * amplitude, (ampMinusOne - ampPlusOneCos) * (amplitude * 2.0), (plusMinusCos - shelf) * amplitude);
+		setCoefficients((Dsp.BiquadBase*)self, plusPlusCos + shelf, (ampPlusOneCos + ampMinusOne) * -2.0, plusPlusCos - shelf, (plusMinusCos + shelf) * amplitude, (ampMinusOne - ampPlusOneCos) * (amplitude * 2.0), (plusMinusCos - shelf) * amplitude);
 	}
 
 	/// <summary>
-	/// Mirror of fcv: plusMinusCos and plusPlusCos swap roles between numerator and denominator, and
-	/// the middle terms change sign. The gain at DC is 1 and the shelf gain amplitude² appears at
-	/// fs/2, where z = −1.
+	/// Mirror of the low shelf: plusMinusCos and plusPlusCos swap roles between numerator and
+	/// denominator, and the middle terms change sign. The gain at DC is 1 and the shelf gain
+	/// amplitude² appears at fs/2, where z = −1.
 	/// </summary>
-	internal static unsafe void fcw(Dsp.RBJ.HighShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
+	internal static unsafe void setup(Dsp.RBJ.HighShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
 	{
 		double amplitude = System.Math.Pow(10.0, gainDb / 40.0);
 		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
@@ -1452,7 +1453,7 @@ internal partial class Module1
 		double plusMinusCos = ampPlusOne - ampMinusOneCos;
 		double ampPlusOneCos = ampPlusOne * cosOmega;
 		double plusPlusCos = ampMinusOneCos + ampPlusOne;
-		eoa((Dsp.BiquadBase*)self, plusMinusCos + shelf, (ampMinusOne - ampPlusOneCos) * 2.0, plusMinusCos - shelf, (plusPlusCos + shelf) * amplitude, (ampMinusOne + ampPlusOneCos) * (amplitude * -2.0), (plusPlusCos - shelf) * amplitude);
+		setCoefficients((Dsp.BiquadBase*)self, plusMinusCos + shelf, (ampMinusOne - ampPlusOneCos) * 2.0, plusMinusCos - shelf, (plusPlusCos + shelf) * amplitude, (ampMinusOne + ampPlusOneCos) * (amplitude * -2.0), (plusPlusCos - shelf) * amplitude);
 	}
 
 	/// <summary>
@@ -1460,7 +1461,7 @@ internal partial class Module1
 	/// of 1 ± alpha·amplitude over a denominator of 1 ± alpha/amplitude gives a gain of amplitude²
 	/// = 10^(gainDb/20) at the centre frequency. gainDb = 0 makes both sets equal.
 	/// </summary>
-	internal static unsafe void fcx(Dsp.RBJ.BandShelf* self, double sampleRate, double centerFrequency, double gainDb, double bandWidth)
+	internal static unsafe void setup(Dsp.RBJ.BandShelf* self, double sampleRate, double centerFrequency, double gainDb, double bandWidth)
 	{
 		double omega;
 		double sinOmega;
@@ -1477,14 +1478,14 @@ internal partial class Module1
 		alphaTimesAmp = alpha * amplitude;
 		twoCos = cosOmega * -2.0;
 		double alphaOverAmp = alpha / amplitude;
-		eoa((Dsp.BiquadBase*)self, alphaOverAmp + 1.0, twoCos, 1.0 - alphaOverAmp, alphaTimesAmp + 1.0, twoCos, 1.0 - alphaTimesAmp);
+		setCoefficients((Dsp.BiquadBase*)self, alphaOverAmp + 1.0, twoCos, 1.0 - alphaOverAmp, alphaTimesAmp + 1.0, twoCos, 1.0 - alphaTimesAmp);
 	}
 
 	/// <summary>
 	/// The numerator is the denominator reversed, so the magnitude is 1 at every frequency and only
 	/// the phase changes.
 	/// </summary>
-	internal static unsafe void fcy(Dsp.RBJ.AllPass* self, double sampleRate, double phaseFrequency, double q)
+	internal static unsafe void setup(Dsp.RBJ.AllPass* self, double sampleRate, double phaseFrequency, double q)
 	{
 		double omega = (phaseFrequency * 6.2831853071795862) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
@@ -1492,7 +1493,7 @@ internal partial class Module1
 		double onePlusAlpha = alpha + 1.0;
 		double twoCos = cosOmega * -2.0;
 		double oneMinusAlpha = 1.0 - alpha;
-		eoa((Dsp.BiquadBase*)self, onePlusAlpha, twoCos, oneMinusAlpha, oneMinusAlpha, twoCos, onePlusAlpha);
+		setCoefficients((Dsp.BiquadBase*)self, onePlusAlpha, twoCos, oneMinusAlpha, oneMinusAlpha, twoCos, onePlusAlpha);
 	}
 
 	/// <summary>
@@ -1527,7 +1528,7 @@ internal partial class Module1
 	/// Returns the pointer to the larger value. On a tie _Left is returned, and a NaN on either
 	/// side also yields _Left because the comparison is false.
 	/// </summary>
-	internal static unsafe double* fdt(double* _Left, double* _Right)
+	internal static unsafe double* max(double* _Left, double* _Right)
 	{
 		double* larger;
 		if (*_Left < *_Right)
@@ -1626,67 +1627,67 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fgj(Dsp.ParamInfo* info)
 	{
-		ezw(info);
+		sampleRateParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgk(Dsp.ParamInfo* info)
 	{
-		ezg(info);
+		noParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgl(Dsp.ParamInfo* info)
 	{
-		ezg(info);
+		noParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgm(Dsp.ParamInfo* info)
 	{
-		ezg(info);
+		noParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgn(Dsp.ParamInfo* info)
 	{
-		ezg(info);
+		noParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgo(Dsp.ParamInfo* info)
 	{
-		ezg(info);
+		noParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgp(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgq(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgr(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgs(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fgt(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
@@ -1717,49 +1718,49 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fhe(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhf(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhg(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhh(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhi(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhj(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhk(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fhl(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
@@ -1800,73 +1801,73 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fia(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fib(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fic(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fid(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fie(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fif(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fig(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fih(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fii(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fij(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fik(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fil(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
@@ -1907,73 +1908,73 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fja(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjb(Dsp.ParamInfo* info)
 	{
-		faf(info);
+		stopDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjc(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjd(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fje(Dsp.ParamInfo* info)
 	{
-		faf(info);
+		stopDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjf(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjg(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjh(Dsp.ParamInfo* info)
 	{
-		faf(info);
+		stopDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fji(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjj(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjk(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fjl(Dsp.ParamInfo* info)
 	{
-		faf(info);
+		stopDbParam(info);
 		return info;
 	}
 
@@ -2014,19 +2015,19 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fka(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkb(Dsp.ParamInfo* info)
 	{
-		fal(info);
+		poleRealParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkc(Dsp.ParamInfo* info)
 	{
-		fam(info);
+		zeroRealParam(info);
 		return info;
 	}
 
@@ -2037,31 +2038,31 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fkg(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkh(Dsp.ParamInfo* info)
 	{
-		fah(info);
+		poleRhoParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fki(Dsp.ParamInfo* info)
 	{
-		fai(info);
+		poleThetaParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkj(Dsp.ParamInfo* info)
 	{
-		faj(info);
+		zeroRhoParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkk(Dsp.ParamInfo* info)
 	{
-		fak(info);
+		zeroThetaParam(info);
 		return info;
 	}
 
@@ -2072,43 +2073,43 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fko(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkp(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkq(Dsp.ParamInfo* info)
 	{
-		fag(info);
+		rolloffParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkr(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fks(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fkt(Dsp.ParamInfo* info)
 	{
-		fae(info);
+		rippleDbParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fku(Dsp.ParamInfo* info)
 	{
-		fag(info);
+		rolloffParam(info);
 		return info;
 	}
 
@@ -2134,19 +2135,19 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* fle(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flf(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flg(Dsp.ParamInfo* info)
 	{
-		fab(info);
+		bandwidthHzParam(info);
 		return info;
 	}
 
@@ -2172,61 +2173,61 @@ internal partial class Module1
 
 	internal static unsafe Dsp.ParamInfo* flp(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flq(Dsp.ParamInfo* info)
 	{
-		ezz(info);
+		qParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flr(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fls(Dsp.ParamInfo* info)
 	{
-		faa(info);
+		bandwidthParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flt(Dsp.ParamInfo* info)
 	{
-		ezx(info);
+		cutoffFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flu(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flv(Dsp.ParamInfo* info)
 	{
-		fad(info);
+		slopeParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flw(Dsp.ParamInfo* info)
 	{
-		ezy(info);
+		centerFrequencyParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* flx(Dsp.ParamInfo* info)
 	{
-		fac(info);
+		gainParam(info);
 		return info;
 	}
 
 	internal static unsafe Dsp.ParamInfo* fly(Dsp.ParamInfo* info)
 	{
-		faa(info);
+		bandwidthParam(info);
 		return info;
 	}
 
@@ -2280,35 +2281,35 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fnf(Dsp.ka* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ka* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int fnh(Dsp.ka* self)
+	internal static unsafe int getNumParams(Dsp.ka* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// The three cases match the count fnh returns. An index outside 0..2 falls back to ezg instead
-	/// of failing.
+	/// The three cases match the count getNumParams returns. An index outside 0..2 falls back to
+	/// noParam instead of failing.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fni(Dsp.ka* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.ka* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezx(info);
+				cutoffFrequencyParam(info);
 				break;
 			case 2:
-				ezz(info);
+				qParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2319,34 +2320,34 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fnq(Dsp.kc* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.kc* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fns(Dsp.kc* self)
+	internal static unsafe int getNumParams(Dsp.kc* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// Three cases matching fns; any other index falls back to ezg.
+	/// Three cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fnt(Dsp.kc* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.kc* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezx(info);
+				cutoffFrequencyParam(info);
 				break;
 			case 2:
-				ezz(info);
+				qParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2357,34 +2358,34 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fob(Dsp.ke* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ke* self)
 	{
 		return Dsp.Kind.kindBandPass;
 	}
 
-	internal static unsafe int fod(Dsp.ke* self)
+	internal static unsafe int getNumParams(Dsp.ke* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// Three cases matching fod; any other index falls back to ezg.
+	/// Three cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* foe(Dsp.ke* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.ke* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezy(info);
+				centerFrequencyParam(info);
 				break;
 			case 2:
-				faa(info);
+				bandwidthParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2395,34 +2396,34 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fom(Dsp.kg* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.kg* self)
 	{
 		return Dsp.Kind.kindBandPass;
 	}
 
-	internal static unsafe int foo(Dsp.kg* self)
+	internal static unsafe int getNumParams(Dsp.kg* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// Three cases matching foo; any other index falls back to ezg.
+	/// Three cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fop(Dsp.kg* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.kg* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezy(info);
+				centerFrequencyParam(info);
 				break;
 			case 2:
-				faa(info);
+				bandwidthParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2433,34 +2434,34 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind foy(Dsp.ki* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ki* self)
 	{
 		return Dsp.Kind.kindBandStop;
 	}
 
-	internal static unsafe int fpa(Dsp.ki* self)
+	internal static unsafe int getNumParams(Dsp.ki* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// Three cases matching fpa; any other index falls back to ezg.
+	/// Three cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fpb(Dsp.ki* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.ki* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezy(info);
+				centerFrequencyParam(info);
 				break;
 			case 2:
-				faa(info);
+				bandwidthParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2471,37 +2472,37 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fpj(Dsp.kk* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.kk* self)
 	{
 		return Dsp.Kind.kindLowShelf;
 	}
 
-	internal static unsafe int fpl(Dsp.kk* self)
+	internal static unsafe int getNumParams(Dsp.kk* self)
 	{
 		return 4;
 	}
 
 	/// <summary>
-	/// Four cases matching fpl; any other index falls back to ezg.
+	/// Four cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fpm(Dsp.kk* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.kk* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezx(info);
+				cutoffFrequencyParam(info);
 				break;
 			case 2:
-				fac(info);
+				gainParam(info);
 				break;
 			case 3:
-				fad(info);
+				slopeParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2512,37 +2513,37 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fpu(Dsp.km* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.km* self)
 	{
 		return Dsp.Kind.kindHighShelf;
 	}
 
-	internal static unsafe int fpw(Dsp.km* self)
+	internal static unsafe int getNumParams(Dsp.km* self)
 	{
 		return 4;
 	}
 
 	/// <summary>
-	/// Four cases matching fpw; any other index falls back to ezg.
+	/// Four cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fpx(Dsp.km* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.km* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezx(info);
+				cutoffFrequencyParam(info);
 				break;
 			case 2:
-				fac(info);
+				gainParam(info);
 				break;
 			case 3:
-				fad(info);
+				slopeParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2553,37 +2554,37 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fqf(Dsp.ko* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ko* self)
 	{
 		return Dsp.Kind.kindBandShelf;
 	}
 
-	internal static unsafe int fqh(Dsp.ko* self)
+	internal static unsafe int getNumParams(Dsp.ko* self)
 	{
 		return 4;
 	}
 
 	/// <summary>
-	/// Four cases matching fqh; any other index falls back to ezg.
+	/// Four cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fqi(Dsp.ko* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.ko* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezy(info);
+				centerFrequencyParam(info);
 				break;
 			case 2:
-				fac(info);
+				gainParam(info);
 				break;
 			case 3:
-				faa(info);
+				bandwidthParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2594,34 +2595,34 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fqq(Dsp.kq* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.kq* self)
 	{
 		return Dsp.Kind.kindOther;
 	}
 
-	internal static unsafe int fqs(Dsp.kq* self)
+	internal static unsafe int getNumParams(Dsp.kq* self)
 	{
 		return 3;
 	}
 
 	/// <summary>
-	/// Three cases matching fqs; any other index falls back to ezg.
+	/// Three cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* fqt(Dsp.kq* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.kq* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				ezx(info);
+				cutoffFrequencyParam(info);
 				break;
 			case 2:
-				ezz(info);
+				qParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -2632,12 +2633,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind frb(Dsp.ks* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ks* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int frd(Dsp.ks* self)
+	internal static unsafe int getNumParams(Dsp.ks* self)
 	{
 		return 3;
 	}
@@ -2647,12 +2648,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind frm(Dsp.ku* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ku* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fro(Dsp.ku* self)
+	internal static unsafe int getNumParams(Dsp.ku* self)
 	{
 		return 3;
 	}
@@ -2662,12 +2663,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind frx(Dsp.kw* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.kw* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int frz(Dsp.kw* self)
+	internal static unsafe int getNumParams(Dsp.kw* self)
 	{
 		return 4;
 	}
@@ -2677,12 +2678,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fsi(Dsp.ky* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ky* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fsk(Dsp.ky* self)
+	internal static unsafe int getNumParams(Dsp.ky* self)
 	{
 		return 4;
 	}
@@ -2692,12 +2693,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fst(Dsp.la* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.la* self)
 	{
 		return Dsp.Kind.kindLowShelf;
 	}
 
-	internal static unsafe int fsv(Dsp.la* self)
+	internal static unsafe int getNumParams(Dsp.la* self)
 	{
 		return 4;
 	}
@@ -2707,12 +2708,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fte(Dsp.lc* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lc* self)
 	{
 		return Dsp.Kind.kindHighShelf;
 	}
 
-	internal static unsafe int ftg(Dsp.lc* self)
+	internal static unsafe int getNumParams(Dsp.lc* self)
 	{
 		return 4;
 	}
@@ -2722,12 +2723,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind ftp(Dsp.le* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.le* self)
 	{
 		return Dsp.Kind.kindBandShelf;
 	}
 
-	internal static unsafe int ftr(Dsp.le* self)
+	internal static unsafe int getNumParams(Dsp.le* self)
 	{
 		return 5;
 	}
@@ -2737,12 +2738,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fua(Dsp.lg* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lg* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int fuc(Dsp.lg* self)
+	internal static unsafe int getNumParams(Dsp.lg* self)
 	{
 		return 4;
 	}
@@ -2752,12 +2753,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind ful(Dsp.li* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.li* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fun(Dsp.li* self)
+	internal static unsafe int getNumParams(Dsp.li* self)
 	{
 		return 4;
 	}
@@ -2767,12 +2768,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fuw(Dsp.lk* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lk* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fuy(Dsp.lk* self)
+	internal static unsafe int getNumParams(Dsp.lk* self)
 	{
 		return 5;
 	}
@@ -2782,12 +2783,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fvh(Dsp.lm* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lm* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fvj(Dsp.lm* self)
+	internal static unsafe int getNumParams(Dsp.lm* self)
 	{
 		return 5;
 	}
@@ -2797,12 +2798,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fvs(Dsp.lo* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lo* self)
 	{
 		return Dsp.Kind.kindLowShelf;
 	}
 
-	internal static unsafe int fvu(Dsp.lo* self)
+	internal static unsafe int getNumParams(Dsp.lo* self)
 	{
 		return 5;
 	}
@@ -2812,12 +2813,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fwd(Dsp.lq* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lq* self)
 	{
 		return Dsp.Kind.kindHighShelf;
 	}
 
-	internal static unsafe int fwf(Dsp.lq* self)
+	internal static unsafe int getNumParams(Dsp.lq* self)
 	{
 		return 5;
 	}
@@ -2827,12 +2828,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fwo(Dsp.ls* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ls* self)
 	{
 		return Dsp.Kind.kindBandShelf;
 	}
 
-	internal static unsafe int fwq(Dsp.ls* self)
+	internal static unsafe int getNumParams(Dsp.ls* self)
 	{
 		return 6;
 	}
@@ -2842,12 +2843,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fwz(Dsp.lu* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lu* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int fxb(Dsp.lu* self)
+	internal static unsafe int getNumParams(Dsp.lu* self)
 	{
 		return 4;
 	}
@@ -2857,12 +2858,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fxk(Dsp.lw* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.lw* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fxm(Dsp.lw* self)
+	internal static unsafe int getNumParams(Dsp.lw* self)
 	{
 		return 4;
 	}
@@ -2872,12 +2873,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fxv(Dsp.ly* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ly* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fxx(Dsp.ly* self)
+	internal static unsafe int getNumParams(Dsp.ly* self)
 	{
 		return 5;
 	}
@@ -2887,12 +2888,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fyg(Dsp.ma* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ma* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int fyi(Dsp.ma* self)
+	internal static unsafe int getNumParams(Dsp.ma* self)
 	{
 		return 5;
 	}
@@ -2902,12 +2903,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fyr(Dsp.mc* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mc* self)
 	{
 		return Dsp.Kind.kindLowShelf;
 	}
 
-	internal static unsafe int fyt(Dsp.mc* self)
+	internal static unsafe int getNumParams(Dsp.mc* self)
 	{
 		return 5;
 	}
@@ -2917,12 +2918,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fzc(Dsp.me* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.me* self)
 	{
 		return Dsp.Kind.kindHighShelf;
 	}
 
-	internal static unsafe int fze(Dsp.me* self)
+	internal static unsafe int getNumParams(Dsp.me* self)
 	{
 		return 5;
 	}
@@ -2932,12 +2933,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fzn(Dsp.mg* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mg* self)
 	{
 		return Dsp.Kind.kindBandShelf;
 	}
 
-	internal static unsafe int fzp(Dsp.mg* self)
+	internal static unsafe int getNumParams(Dsp.mg* self)
 	{
 		return 6;
 	}
@@ -2947,12 +2948,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind fzy(Dsp.mi* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mi* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int gaa(Dsp.mi* self)
+	internal static unsafe int getNumParams(Dsp.mi* self)
 	{
 		return 5;
 	}
@@ -2962,12 +2963,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gaj(Dsp.mk* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mk* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gal(Dsp.mk* self)
+	internal static unsafe int getNumParams(Dsp.mk* self)
 	{
 		return 5;
 	}
@@ -2977,12 +2978,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gau(Dsp.mm* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mm* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gaw(Dsp.mm* self)
+	internal static unsafe int getNumParams(Dsp.mm* self)
 	{
 		return 6;
 	}
@@ -2992,12 +2993,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gbf(Dsp.mo* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mo* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gbh(Dsp.mo* self)
+	internal static unsafe int getNumParams(Dsp.mo* self)
 	{
 		return 6;
 	}
@@ -3007,12 +3008,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gbq(Dsp.mq* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mq* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int gbs(Dsp.mq* self)
+	internal static unsafe int getNumParams(Dsp.mq* self)
 	{
 		return 3;
 	}
@@ -3022,12 +3023,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gcb(Dsp.ms* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ms* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gcd(Dsp.ms* self)
+	internal static unsafe int getNumParams(Dsp.ms* self)
 	{
 		return 3;
 	}
@@ -3037,12 +3038,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gcm(Dsp.mu* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mu* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gco(Dsp.mu* self)
+	internal static unsafe int getNumParams(Dsp.mu* self)
 	{
 		return 4;
 	}
@@ -3052,12 +3053,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gcx(Dsp.mw* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.mw* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gcz(Dsp.mw* self)
+	internal static unsafe int getNumParams(Dsp.mw* self)
 	{
 		return 4;
 	}
@@ -3067,12 +3068,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gdi(Dsp.my* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.my* self)
 	{
 		return Dsp.Kind.kindLowShelf;
 	}
 
-	internal static unsafe int gdk(Dsp.my* self)
+	internal static unsafe int getNumParams(Dsp.my* self)
 	{
 		return 4;
 	}
@@ -3082,12 +3083,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gdt(Dsp.na* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.na* self)
 	{
 		return Dsp.Kind.kindLowPass;
 	}
 
-	internal static unsafe int gdv(Dsp.na* self)
+	internal static unsafe int getNumParams(Dsp.na* self)
 	{
 		return 3;
 	}
@@ -3097,12 +3098,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gee(Dsp.nc* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.nc* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int geg(Dsp.nc* self)
+	internal static unsafe int getNumParams(Dsp.nc* self)
 	{
 		return 3;
 	}
@@ -3112,12 +3113,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gep(Dsp.ne* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ne* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int ger(Dsp.ne* self)
+	internal static unsafe int getNumParams(Dsp.ne* self)
 	{
 		return 4;
 	}
@@ -3127,12 +3128,12 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gfb(Dsp.ng* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ng* self)
 	{
 		return Dsp.Kind.kindHighPass;
 	}
 
-	internal static unsafe int gfd(Dsp.ng* self)
+	internal static unsafe int getNumParams(Dsp.ng* self)
 	{
 		return 4;
 	}
@@ -3142,43 +3143,43 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gfm(Dsp.ni* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.ni* self)
 	{
 		return Dsp.Kind.kindOther;
 	}
 
-	internal static unsafe int gfo(Dsp.ni* self)
+	internal static unsafe int getNumParams(Dsp.ni* self)
 	{
 		return 6;
 	}
 
 	/// <summary>
-	/// Six cases matching gfo; any other index falls back to ezg.
+	/// Six cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* gfp(Dsp.ni* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.ni* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				fac(info);
+				gainParam(info);
 				break;
 			case 2:
-				fah(info);
+				poleRhoParam(info);
 				break;
 			case 3:
-				fai(info);
+				poleThetaParam(info);
 				break;
 			case 4:
-				faj(info);
+				zeroRhoParam(info);
 				break;
 			case 5:
-				fak(info);
+				zeroThetaParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -3189,37 +3190,37 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe Dsp.Kind gfx(Dsp.nl* self)
+	internal static unsafe Dsp.Kind getKind(Dsp.nl* self)
 	{
 		return Dsp.Kind.kindOther;
 	}
 
-	internal static unsafe int gfz(Dsp.nl* self)
+	internal static unsafe int getNumParams(Dsp.nl* self)
 	{
 		return 4;
 	}
 
 	/// <summary>
-	/// Four cases matching gfz; any other index falls back to ezg.
+	/// Four cases matching getNumParams; any other index falls back to noParam.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* gga(Dsp.nl* self, Dsp.ParamInfo* info, int index)
+	internal static unsafe Dsp.ParamInfo* getParamInfo(Dsp.nl* self, Dsp.ParamInfo* info, int index)
 	{
 		switch (index)
 		{
 			case 0:
-				ezw(info);
+				sampleRateParam(info);
 				break;
 			case 1:
-				fac(info);
+				gainParam(info);
 				break;
 			case 2:
-				fal(info);
+				poleRealParam(info);
 				break;
 			case 3:
-				fam(info);
+				zeroRealParam(info);
 				break;
 			default:
-				ezg(info);
+				noParam(info);
 				break;
 		}
 		return info;
@@ -5290,9 +5291,9 @@ internal partial class Module1
 
 	/// <summary>
 	/// Stores a0 as given and the other five coefficients divided by it, in the order a0, a1, a2,
-	/// b0, b1, b2; enq reads a0 back.
+	/// b0, b1, b2; getA0 reads a0 back.
 	/// </summary>
-	internal static unsafe void eoa(Dsp.BiquadBase* self, double a0, double a1, double a2, double b0, double b1, double b2)
+	internal static unsafe void setCoefficients(Dsp.BiquadBase* self, double a0, double a1, double a2, double b0, double b1, double b2)
 	{
 		double* coefficients = (double*)self;
 		coefficients[0] = a0;
@@ -5306,46 +5307,46 @@ internal partial class Module1
 	/// <summary>
 	/// One pole and one zero: (1 − zero·z^-1) / (1 − pole·z^-1), from their real parts.
 	/// </summary>
-	internal static unsafe void eob(Dsp.BiquadBase* self, std.av pole, std.av zero)
+	internal static unsafe void setOnePole(Dsp.BiquadBase* self, std.av pole, std.av zero)
 	{
-		eoa(self, 1.0, -emy(&pole), 0.0, 1.0, -emy(&zero), 0.0);
+		setCoefficients(self, 1.0, -emy(&pole), 0.0, 1.0, -emy(&zero), 0.0);
 	}
 
 	/// <summary>
 	/// Two poles and two zeros: (1 − z1·z^-1)(1 − z2·z^-1) / ((1 − p1·z^-1)(1 − p2·z^-1)), whose
 	/// middle terms are minus the sums and whose last terms are the products, real parts taken.
 	/// </summary>
-	internal static unsafe void eoc(Dsp.BiquadBase* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
+	internal static unsafe void setTwoPole(Dsp.BiquadBase* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
 	{
 		std.av poleProduct = pole1;
 		enn(&poleProduct, &pole2);
 		std.av zeroProduct = zero1;
 		enn(&zeroProduct, &zero2);
-		eoa(self, 1.0, -(emy(&pole1) + emy(&pole2)), emy(&poleProduct), 1.0, -(emy(&zero1) + emy(&zero2)), emy(&zeroProduct));
+		setCoefficients(self, 1.0, -(emy(&pole1) + emy(&pole2)), emy(&poleProduct), 1.0, -(emy(&zero1) + emy(&zero2)), emy(&zeroProduct));
 	}
 
 	/// <summary>
 	/// The pair holds its poles, then its zeros, each as first and second. When the second pole and
 	/// the second zero are both zero it is a single pole and zero.
 	/// </summary>
-	internal static unsafe void enw(Dsp.BiquadBase* self, Dsp.PoleZeroPair* pair)
+	internal static unsafe void setPoleZeroPair(Dsp.BiquadBase* self, Dsp.PoleZeroPair* pair)
 	{
 		std.av* values = (std.av*)pair;
 		double* parts = (double*)pair;
 		if (parts[2] == 0.0 && parts[3] == 0.0 && parts[6] == 0.0 && parts[7] == 0.0)
 		{
-			eob(self, values[0], values[2]);
+			setOnePole(self, values[0], values[2]);
 		}
 		else
 		{
-			eoc(self, values[0], values[2], values[1], values[3]);
+			setTwoPole(self, values[0], values[2], values[1], values[3]);
 		}
 	}
 
 	/// <summary>
 	/// Scales the numerator b0, b1, b2, and so the gain.
 	/// </summary>
-	internal static unsafe void eof(Dsp.BiquadBase* self, double scale)
+	internal static unsafe void applyScale(Dsp.BiquadBase* self, double scale)
 	{
 		double* coefficients = (double*)self;
 		coefficients[3] = coefficients[3] * scale;
@@ -5356,10 +5357,10 @@ internal partial class Module1
 	/// <summary>
 	/// The pair that starts the state, then its gain, which follows the 64-byte pair.
 	/// </summary>
-	internal static unsafe void eod(Dsp.BiquadBase* self, Dsp.BiquadPoleState* bps)
+	internal static unsafe void setPoleZeroForm(Dsp.BiquadBase* self, Dsp.BiquadPoleState* bps)
 	{
-		enw(self, (Dsp.PoleZeroPair*)bps);
-		eof(self, *((double*)((byte*)bps + 64)));
+		setPoleZeroPair(self, (Dsp.PoleZeroPair*)bps);
+		applyScale(self, *((double*)((byte*)bps + 64)));
 	}
 
 	/// <summary>
@@ -5407,112 +5408,113 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The ParamInfo builders below write their ParamID into info and return info; ezg writes
-	/// idNone, the fallback past a design's count, ezx the cutoff and ezy the centre frequency.
+	/// The ParamInfo builders below write their ParamID into info and return info; noParam writes
+	/// idNone, the fallback past a design's count. The cutoff and the centre frequency share
+	/// idFrequency.
 	/// </summary>
-	internal static unsafe Dsp.ParamInfo* ezg(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* noParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idNone;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* ezw(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* sampleRateParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idSampleRate;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* ezx(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* cutoffFrequencyParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idFrequency;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* ezy(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* centerFrequencyParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idFrequency;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* ezz(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* qParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idQ;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* faa(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* bandwidthParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idBandwidth;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fab(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* bandwidthHzParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idBandwidthHz;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fac(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* gainParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idGain;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fad(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* slopeParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idSlope;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fae(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* rippleDbParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idRippleDb;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* faf(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* stopDbParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idStopDb;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fag(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* rolloffParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idRolloff;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fah(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* poleRhoParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idPoleRho;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fai(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* poleThetaParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idPoleTheta;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* faj(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* zeroRhoParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idZeroRho;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fak(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* zeroThetaParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idZeroTheta;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fal(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* poleRealParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idPoleReal;
 		return info;
 	}
 
-	internal static unsafe Dsp.ParamInfo* fam(Dsp.ParamInfo* info)
+	internal static unsafe Dsp.ParamInfo* zeroRealParam(Dsp.ParamInfo* info)
 	{
 		*((int*)info) = (int)Dsp.ParamID.idZeroReal;
 		return info;

@@ -36,44 +36,44 @@ public unsafe class BiquadTests
 	public void RbjDesignsHaveTheirGains()
 	{
 		Dsp.RBJ.LowPass lowPass;
-		Module1.fcq(&lowPass, 48000, 12000, 0.7071);
+		Module1.setup(&lowPass, 48000, 12000, 0.7071);
 		AssertCoefficients(&lowPass, 1.70711, 0.0, 0.17157, 0.29289, 0.58578, 0.29289);
-		Assert.Equal(1.70711, Module1.enq((Dsp.BiquadBase*)&lowPass), 1e-5);
+		Assert.Equal(1.70711, Module1.getA0((Dsp.BiquadBase*)&lowPass), 1e-5);
 		Assert.Equal(1.0, Gain(&lowPass, 48000, 0), 9);
 
 		Dsp.RBJ.HighPass highPass;
-		Module1.fcr(&highPass, 48000, 1000, 0.7071);
+		Module1.setup(&highPass, 48000, 1000, 0.7071);
 		Assert.Equal(1.0, Gain(&highPass, 48000, 24000), 9);
 
 		Dsp.RBJ.BandPass2 bandPass;
-		Module1.fct(&bandPass, 48000, 1000, 1.0);
+		Module1.setup(&bandPass, 48000, 1000, 1.0);
 		Assert.Equal(1.0, Gain(&bandPass, 48000, 1000), 9);
 
 		Dsp.RBJ.BandStop bandStop;
-		Module1.fcu(&bandStop, 48000, 1000, 1.0);
+		Module1.setup(&bandStop, 48000, 1000, 1.0);
 		Assert.Equal(0.0, Gain(&bandStop, 48000, 1000), 9);
 
 		Dsp.RBJ.AllPass allPass;
-		Module1.fcy(&allPass, 48000, 1000, 0.7071);
+		Module1.setup(&allPass, 48000, 1000, 0.7071);
 		foreach (double frequency in new[] { 0.0, 100.0, 1000.0, 10000.0, 24000.0 })
 		{
 			Assert.Equal(1.0, Gain(&allPass, 48000, frequency), 9);
 		}
 
 		Dsp.RBJ.LowShelf lowShelf;
-		Module1.fcv(&lowShelf, 48000, 1000, 6.0, 1.0);
+		Module1.setup(&lowShelf, 48000, 1000, 6.0, 1.0);
 		Assert.Equal(1.995, Gain(&lowShelf, 48000, 0), 3);
 		Assert.Equal(1.0, Gain(&lowShelf, 48000, 24000), 9);
 
 		// The high shelf mirrors the low one, with its corner at the cutoff and not at fs/2 − cutoff.
 		Dsp.RBJ.HighShelf highShelf;
-		Module1.fcw(&highShelf, 48000, 1000, 6.0, 1.0);
+		Module1.setup(&highShelf, 48000, 1000, 6.0, 1.0);
 		Assert.Equal(1.0, Gain(&highShelf, 48000, 0), 9);
 		Assert.Equal(1.995, Gain(&highShelf, 48000, 24000), 3);
 		Assert.Equal(1.413, Gain(&highShelf, 48000, 1000), 3);
 
 		Dsp.RBJ.BandShelf bandShelf;
-		Module1.fcx(&bandShelf, 48000, 1000, 6.0, 1.0);
+		Module1.setup(&bandShelf, 48000, 1000, 6.0, 1.0);
 		Assert.Equal(1.995, Gain(&bandShelf, 48000, 1000), 3);
 	}
 
@@ -81,13 +81,13 @@ public unsafe class BiquadTests
 	public void BiquadsComeFromPolesAndZeros()
 	{
 		Dsp.Biquad biquad;
-		Module1.eui(&biquad, Complex(0.5, 0), Complex(-1, 0));
+		Module1.setOnePole(&biquad, Complex(0.5, 0), Complex(-1, 0));
 		AssertCoefficients(&biquad, 1, -0.5, 0, 1, 1, 0);
 
-		Module1.euj(&biquad, Complex(0.5, 0.5), Complex(-1, 0), Complex(0.5, -0.5), Complex(-1, 0));
+		Module1.setTwoPole(&biquad, Complex(0.5, 0.5), Complex(-1, 0), Complex(0.5, -0.5), Complex(-1, 0));
 		AssertCoefficients(&biquad, 1, -1, 0.5, 1, 2, 1);
 
-		Module1.ery(&biquad, 2.0);
+		Module1.applyScale(&biquad, 2.0);
 		AssertCoefficients(&biquad, 1, -1, 0.5, 2, 4, 2);
 
 		Dsp.BiquadPoleState state;
@@ -124,12 +124,12 @@ public unsafe class BiquadTests
 		values[1] = Complex(0, 0);
 		values[2] = Complex(-1, 0);
 		values[3] = Complex(0, 0);
-		Module1.erx(&biquad, &pair);
+		Module1.setPoleZeroPair(&biquad, &pair);
 		AssertCoefficients(&biquad, 1, -0.5, 0, 1, 1, 0);
 
 		// A second zero alone makes it a two-pole pair, with the second pole at the origin.
 		values[3] = Complex(0.25, 0);
-		Module1.erx(&biquad, &pair);
+		Module1.setPoleZeroPair(&biquad, &pair);
 		AssertCoefficients(&biquad, 1, -0.5, 0, 1, 0.75, -0.25);
 	}
 }

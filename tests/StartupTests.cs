@@ -17,7 +17,7 @@ public unsafe class StartupTests
 	[Fact]
 	public void ModuleStartsOnFirstCallAndUnloadsOnce()
 	{
-		Assert.Equal(120.0, Module1.ekl(5));
+		Assert.Equal(120.0, Module1.factorial(5));
 		Assert.Equal(1, Module1.eea);
 		Assert.Equal(1, Module1.eeg);
 		Assert.True(Module1.egn != null);
