@@ -130,12 +130,12 @@ internal partial class Module1
 	/// Returns _First1 untouched when _Count is zero, so a zero-length copy never reaches memmove,
 	/// even with null pointers. Using memmove allows the ranges to overlap.
 	/// </summary>
-	internal static unsafe sbyte* ehz(sbyte* _First1, sbyte* _First2, ulong _Count)
+	internal static unsafe sbyte* copy(sbyte* _First1, sbyte* _First2, ulong _Count)
 	{
 		return (((_Count == 0uL) ? _First1 : ((sbyte*)memmove(_First1, _First2, _Count)))); ;
 	}
 
-	internal static unsafe void eia(sbyte* _Left, sbyte* _Right)
+	internal static unsafe void assign(sbyte* _Left, sbyte* _Right)
 	{
 		*_Left = *_Right;
 	}
@@ -311,7 +311,7 @@ internal partial class Module1
 
 	internal static unsafe void ekx(std.bx* self)
 	{
-		elh(self, true, 0uL);
+		_Tidy(self, true, 0uL);
 	}
 
 	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
@@ -348,7 +348,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void elu(std.dv* self, sbyte* _Ptr, ulong _Count)
+	internal static unsafe void deallocate(std.dv* self, sbyte* _Ptr, ulong _Count)
 	{
 		delete(_Ptr);
 	}
@@ -358,7 +358,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe ulong elx(std.bx* self)
+	internal static unsafe ulong max_size(std.bx* self)
 	{
 		return (ulong.MaxValue - 1uL);
 	}
@@ -374,7 +374,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void ema(std.dt* self, sbyte* _Ptr, ulong count)
+	internal static unsafe void deallocate(std.dt* self, sbyte* _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
@@ -385,7 +385,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe sbyte* emc(std.dv* self, ulong _Count)
+	internal static unsafe sbyte* allocate(std.dv* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -405,12 +405,12 @@ internal partial class Module1
 		return (sbyte*)memory;
 	}
 
-	internal static unsafe ulong emd(std.dv* self)
+	internal static unsafe ulong max_size(std.dv* self)
 	{
 		return ulong.MaxValue;
 	}
 
-	internal static unsafe sbyte* eme(std.dt* self, ulong _Count)
+	internal static unsafe sbyte* allocate(std.dt* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -435,7 +435,7 @@ internal partial class Module1
 		return ulong.MaxValue;
 	}
 
-	internal static unsafe ulong emg(std.dt* self)
+	internal static unsafe ulong max_size(std.dt* self)
 	{
 		return ulong.MaxValue;
 	}
@@ -492,7 +492,7 @@ internal partial class Module1
 	/// constructed is set on both paths, so the placement delete in finally runs only if the copy
 	/// itself throws, and that delete does nothing.
 	/// </summary>
-	internal static unsafe void emn(std.dv* self, sbyte** _Ptr, sbyte** value)
+	internal static unsafe void construct(std.dv* self, sbyte** _Ptr, sbyte** value)
 	{
 		sbyte** place = _Ptr;
 		bool constructed = false;
@@ -517,7 +517,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void emo(std.dv* self, sbyte** _Ptr)
+	internal static unsafe void destroy(std.dv* self, sbyte** _Ptr)
 	{
 	}
 
@@ -526,7 +526,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe sbyte* emq(ulong _Count, sbyte* hint)
+	internal static unsafe sbyte* _Allocate(ulong _Count, sbyte* hint)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -567,7 +567,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same construct-in-place pattern as emn.
+	/// Same construct-in-place pattern as construct(std.dv*).
 	/// </summary>
 	internal static unsafe void enb(std.dt* _Al, sbyte** _Ptr, sbyte** value)
 	{
@@ -599,9 +599,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same construct-in-place pattern as emn.
+	/// Same construct-in-place pattern as construct(std.dv*).
 	/// </summary>
-	internal static unsafe void end(std.dt* self, sbyte** _Ptr, sbyte** value)
+	internal static unsafe void construct(std.dt* self, sbyte** _Ptr, sbyte** value)
 	{
 		sbyte** place = _Ptr;
 		bool constructed = false;
@@ -626,7 +626,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ene(std.dt* self, sbyte** _Ptr)
+	internal static unsafe void destroy(std.dt* self, sbyte** _Ptr)
 	{
 	}
 
@@ -686,7 +686,7 @@ internal partial class Module1
 
 	internal static unsafe void eoi(std.dr* self)
 	{
-		eon(self);
+		_Tidy(self);
 	}
 
 	internal static unsafe void eoo(std.dr* self, Dsp.PoleZeroPair* first, Dsp.PoleZeroPair* last)
@@ -706,7 +706,7 @@ internal partial class Module1
 	/// <summary>
 	/// The largest element count whose size in 64-byte elements still fits in a ulong.
 	/// </summary>
-	internal static unsafe ulong eou(std.dr* self)
+	internal static unsafe ulong max_size(std.dr* self)
 	{
 		return (ulong.MaxValue / 64uL);
 	}
@@ -720,17 +720,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void epa(std.ej* self, Dsp.PoleZeroPair* _Ptr, ulong _Count)
+	internal static unsafe void deallocate(std.ej* self, Dsp.PoleZeroPair* _Ptr, ulong _Count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe void epd(std.eh* self, Dsp.PoleZeroPair* _Ptr, ulong count)
+	internal static unsafe void deallocate(std.eh* self, Dsp.PoleZeroPair* _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe Dsp.PoleZeroPair* epe(std.ej* self, ulong _Count)
+	internal static unsafe Dsp.PoleZeroPair* allocate(std.ej* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -750,12 +750,12 @@ internal partial class Module1
 		return (Dsp.PoleZeroPair*)memory;
 	}
 
-	internal static unsafe ulong epf(std.ej* self)
+	internal static unsafe ulong max_size(std.ej* self)
 	{
 		return (ulong.MaxValue / 64uL);
 	}
 
-	internal static unsafe Dsp.PoleZeroPair* epg(std.eh* self, ulong _Count)
+	internal static unsafe Dsp.PoleZeroPair* allocate(std.eh* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -780,7 +780,7 @@ internal partial class Module1
 		return (ulong.MaxValue / 64uL);
 	}
 
-	internal static unsafe ulong epi(std.eh* self)
+	internal static unsafe ulong max_size(std.eh* self)
 	{
 		return (ulong.MaxValue / 64uL);
 	}
@@ -799,7 +799,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe Dsp.PoleZeroPair* eqd(ulong _Count, Dsp.PoleZeroPair* hint)
+	internal static unsafe Dsp.PoleZeroPair* _Allocate(ulong _Count, Dsp.PoleZeroPair* hint)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -855,7 +855,7 @@ internal partial class Module1
 		return eqy(_First, _Last, _Dest, _Al, 0L, tag);
 	}
 
-	internal static unsafe void eqs(std.ej* self, Dsp.PoleZeroPair* _Ptr)
+	internal static unsafe void destroy(std.ej* self, Dsp.PoleZeroPair* _Ptr)
 	{
 	}
 
@@ -885,7 +885,7 @@ internal partial class Module1
 		return null;
 	}
 
-	internal static unsafe void eqz(std.eh* self, Dsp.PoleZeroPair* _Ptr)
+	internal static unsafe void destroy(std.eh* self, Dsp.PoleZeroPair* _Ptr)
 	{
 	}
 
@@ -974,14 +974,15 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as ehz for two-byte chars; _Count is in chars and is doubled into bytes for memmove.
+	/// Same as copy(sbyte*, ...) for two-byte chars; _Count is in chars and is doubled into bytes
+	/// for memmove.
 	/// </summary>
-	internal static unsafe char* ews(char* _First1, char* _First2, ulong _Count)
+	internal static unsafe char* copy(char* _First1, char* _First2, ulong _Count)
 	{
 		return (((_Count == 0uL) ? _First1 : ((char*)memmove(_First1, _First2, (_Count * 2uL))))); ;
 	}
 
-	internal static unsafe void ewt(char* _Left, char* _Right)
+	internal static unsafe void assign(char* _Left, char* _Right)
 	{
 		*((ushort*)_Left) = *((ushort*)_Right);
 	}
@@ -996,7 +997,7 @@ internal partial class Module1
 
 	internal static unsafe void exe(std.cj* self)
 	{
-		exh(self, true, 0uL);
+		_Tidy(self, true, 0uL);
 	}
 
 	internal static unsafe std.eb* emb(std.eb* self)
@@ -1019,17 +1020,17 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void exs(std.ed* self, char* _Ptr, ulong _Count)
+	internal static unsafe void deallocate(std.ed* self, char* _Ptr, ulong _Count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe ulong exu(std.cj* self)
+	internal static unsafe ulong max_size(std.cj* self)
 	{
 		return 9223372036854775806uL;
 	}
 
-	internal static unsafe void exx(std.eb* self, char* _Ptr, ulong count)
+	internal static unsafe void deallocate(std.eb* self, char* _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
@@ -1053,7 +1054,7 @@ internal partial class Module1
 	/// Allocates _Count two-byte chars. 9223372036854775807 is ulong.MaxValue/2, so once the check
 	/// passes _Count·2 cannot wrap.
 	/// </summary>
-	internal static unsafe char* eya(std.ed* self, ulong _Count)
+	internal static unsafe char* allocate(std.ed* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -1073,12 +1074,12 @@ internal partial class Module1
 		return (char*)memory;
 	}
 
-	internal static unsafe ulong eyb(std.ed* self)
+	internal static unsafe ulong max_size(std.ed* self)
 	{
 		return 9223372036854775807uL;
 	}
 
-	internal static unsafe char* eyc(std.eb* self, ulong _Count)
+	internal static unsafe char* allocate(std.eb* self, ulong _Count)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -1103,15 +1104,15 @@ internal partial class Module1
 		return 9223372036854775807uL;
 	}
 
-	internal static unsafe ulong eye(std.eb* self)
+	internal static unsafe ulong max_size(std.eb* self)
 	{
 		return 9223372036854775807uL;
 	}
 
 	/// <summary>
-	/// Same construct-in-place pattern as emn, for char pointers.
+	/// Same construct-in-place pattern as construct(std.dv*), for char pointers.
 	/// </summary>
-	internal static unsafe void eyi(std.ed* self, char** _Ptr, char** value)
+	internal static unsafe void construct(std.ed* self, char** _Ptr, char** value)
 	{
 		char** place = _Ptr;
 		bool constructed = false;
@@ -1136,7 +1137,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void eyj(std.ed* self, char** _Ptr)
+	internal static unsafe void destroy(std.ed* self, char** _Ptr)
 	{
 	}
 
@@ -1145,7 +1146,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal static unsafe char* eyl(ulong _Count, char* hint)
+	internal static unsafe char* _Allocate(ulong _Count, char* hint)
 	{
 		void* memory = null;
 		if (_Count != 0uL)
@@ -1171,7 +1172,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same construct-in-place pattern as emn, for char pointers.
+	/// Same construct-in-place pattern as construct(std.dv*), for char pointers.
 	/// </summary>
 	internal static unsafe void eys(std.eb* _Al, char** _Ptr, char** value)
 	{
@@ -1203,9 +1204,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same construct-in-place pattern as emn, for char pointers.
+	/// Same construct-in-place pattern as construct(std.dv*), for char pointers.
 	/// </summary>
-	internal static unsafe void eyu(std.eb* self, char** _Ptr, char** value)
+	internal static unsafe void construct(std.eb* self, char** _Ptr, char** value)
 	{
 		char** place = _Ptr;
 		bool constructed = false;
@@ -1230,12 +1231,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void eyv(std.eb* self, char** _Ptr)
+	internal static unsafe void destroy(std.eb* self, char** _Ptr)
 	{
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool eyw(sbyte* _Left, sbyte* _Right)
+	internal static unsafe bool eq(sbyte* _Left, sbyte* _Right)
 	{
 		return (((byte)((((*_Left == *_Right)) ? 1 : 0))) != 0); ;
 	}
@@ -1243,31 +1244,31 @@ internal partial class Module1
 	/// <summary>
 	/// Keeps only the low eight bits of the int.
 	/// </summary>
-	internal static unsafe sbyte eyx(int* _Meta)
+	internal static unsafe sbyte to_char_type(int* _Meta)
 	{
 		return ((sbyte)(*_Meta));
 	}
 
 	/// <summary>
 	/// Widens through byte, so a char with the top bit set yields 128..255 instead of a negative
-	/// number and never collides with the −1 of ezb.
+	/// number and never collides with the −1 of eof.
 	/// </summary>
-	internal static unsafe int eyy(sbyte* _Ch)
+	internal static unsafe int to_int_type(sbyte* _Ch)
 	{
 		return ((byte)(*_Ch));
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool eyz(int* _Left, int* _Right)
+	internal static unsafe bool eq_int_type(int* _Left, int* _Right)
 	{
 		return (((byte)((((*_Left == *_Right)) ? 1 : 0))) != 0); ;
 	}
 
 	/// <summary>
-	/// Turns −1, the value ezb returns, into 0 and passes every other value through, so the result
+	/// Turns −1, the value eof returns, into 0 and passes every other value through, so the result
 	/// is never −1.
 	/// </summary>
-	internal static unsafe int eza(int* _Meta)
+	internal static unsafe int not_eof(int* _Meta)
 	{
 		int meta = *_Meta;
 		int result;
@@ -1282,7 +1283,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static int ezb()
+	internal static int eof()
 	{
 		return -1;
 	}
@@ -5733,12 +5734,12 @@ internal partial class Module1
 	/// Frees the heap buffer of a built string whose capacity is 16 or more, then leaves it in its
 	/// 16-byte small buffer: capacity 15, size newSize and a terminating zero.
 	/// </summary>
-	internal static unsafe void elh(std.bx* self, bool built, ulong newSize)
+	internal static unsafe void _Tidy(std.bx* self, bool built, ulong newSize)
 	{
 		ulong* sizes = (ulong*)((byte*)self + 16);
 		if (built && sizes[1] >= 16uL)
 		{
-			ema((std.dt*)self, *((sbyte**)self), sizes[1] + 1uL);
+			deallocate((std.dt*)self, *((sbyte**)self), sizes[1] + 1uL);
 		}
 		sizes[1] = 15uL;
 		sizes[0] = newSize;
@@ -5746,15 +5747,15 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same as elh for two-byte chars: the small buffer holds 8 of them, so the heap is used from
-	/// capacity 8 and the small capacity is 7.
+	/// Same as _Tidy(std.bx*, ...) for two-byte chars: the small buffer holds 8 of them, so the heap
+	/// is used from capacity 8 and the small capacity is 7.
 	/// </summary>
-	internal static unsafe void exh(std.cj* self, bool built, ulong newSize)
+	internal static unsafe void _Tidy(std.cj* self, bool built, ulong newSize)
 	{
 		ulong* sizes = (ulong*)((byte*)self + 16);
 		if (built && sizes[1] >= 8uL)
 		{
-			exs((std.ed*)self, *((char**)self), sizes[1] + 1uL);
+			deallocate((std.ed*)self, *((char**)self), sizes[1] + 1uL);
 		}
 		sizes[1] = 7uL;
 		sizes[0] = newSize;
@@ -5764,12 +5765,12 @@ internal partial class Module1
 	/// <summary>
 	/// Frees the vector's buffer, if it holds one, and sets first, last and end to null.
 	/// </summary>
-	internal static unsafe void eon(std.dr* self)
+	internal static unsafe void _Tidy(std.dr* self)
 	{
 		Dsp.PoleZeroPair** pointers = (Dsp.PoleZeroPair**)self;
 		if (pointers[0] != null)
 		{
-			epa((std.ej*)self, pointers[0], (ulong)(pointers[2] - pointers[0]));
+			deallocate((std.ej*)self, pointers[0], (ulong)(pointers[2] - pointers[0]));
 			pointers[0] = null;
 			pointers[1] = null;
 			pointers[2] = null;

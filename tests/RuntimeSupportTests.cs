@@ -5,22 +5,22 @@ public unsafe class RuntimeSupportTests
 	[Fact]
 	public void StorageIsAllocatedCopiedAndReleased()
 	{
-		Dsp.PoleZeroPair* pairs = Module1.epe(null, 3);
+		Dsp.PoleZeroPair* pairs = Module1.allocate((std.ej*)null, 3);
 		for (int i = 0; i < 192; i++)
 		{
 			((byte*)pairs)[i] = (byte)i;
 		}
 
-		Dsp.PoleZeroPair* copy = Module1.epe(null, 3);
+		Dsp.PoleZeroPair* copy = Module1.allocate((std.ej*)null, 3);
 		Assert.True(Module1.eqp(pairs, pairs + 3, copy, null) == copy + 3);
 		for (int i = 0; i < 192; i++)
 		{
 			Assert.Equal((byte)i, ((byte*)copy)[i]);
 		}
-		Module1.epa(null, copy, 3);
+		Module1.deallocate((std.ej*)null, copy, 3);
 
 		sbyte* text = stackalloc sbyte[6] { 1, 2, 3, 4, 5, 6 };
-		Module1.ehz(text + 1, text, 4);
+		Module1.copy(text + 1, text, 4);
 		Assert.Equal(new sbyte[] { 1, 1, 2, 3, 4, 6 }, new System.Span<sbyte>(text, 6).ToArray());
 
 		std.bx str;
@@ -49,9 +49,9 @@ public unsafe class RuntimeSupportTests
 	[Fact]
 	public void AllocationPastTheLimitThrows()
 	{
-		Assert.Throws<System.OutOfMemoryException>(() => Module1.epe(null, Module1.eou(null) + 1));
-		Assert.Throws<System.OutOfMemoryException>(() => (System.IntPtr)Module1.eya(null, 9223372036854775808uL));
-		Assert.True(Module1.epe(null, 0) == null);
+		Assert.Throws<System.OutOfMemoryException>(() => Module1.allocate((std.ej*)null, Module1.max_size((std.dr*)null) + 1));
+		Assert.Throws<System.OutOfMemoryException>(() => (System.IntPtr)Module1.allocate((std.ed*)null, 9223372036854775808uL));
+		Assert.True(Module1.allocate((std.ej*)null, 0) == null);
 	}
 
 	[Fact]
@@ -61,7 +61,7 @@ public unsafe class RuntimeSupportTests
 		*((ulong*)&str + 2) = 3;
 		*((ulong*)&str + 3) = 15;
 		*(long*)&str = 0x00636261;
-		Module1.elh(&str, true, 2);
+		Module1._Tidy(&str, true, 2);
 		Assert.Equal(2uL, *((ulong*)&str + 2));
 		Assert.Equal(0x00006261L, *(long*)&str);
 
