@@ -2,7 +2,7 @@
 /// A GCHandle's value: the handle through which hjz, hka, hkb and hkc keep a managed object.
 /// </summary>
 [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
-internal struct wm { }
+internal struct gcroot { }
 
 internal struct _s__ThrowInfo { }
 

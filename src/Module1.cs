@@ -5,25 +5,25 @@ internal partial class Module1
 	/// code may hold a pointer to it. The same applies to every field marked this way below.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static e.Progress.State edn;
+	internal static CrtImplementationDetails.Progress.State edn;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
 	internal static bool edp;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static e.Progress.State eds;
+	internal static CrtImplementationDetails.Progress.State eds;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static e.Progress.State edv;
+	internal static CrtImplementationDetails.Progress.State edv;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int edy;
+	internal static int Uninitialized;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int eea;
+	internal static int Initialized;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static e.Progress.State eed;
+	internal static CrtImplementationDetails.Progress.State eed;
 
 	/// <summary>
 	/// Capacity of the exit list in slots, not bytes; 256 bytes give 32.
@@ -42,10 +42,10 @@ internal partial class Module1
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int egp;
+	internal static int _ref_count;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe void* egq;
+	internal static unsafe void* _lock;
 
 	[System.Runtime.InteropServices.DllImport("msvcrt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
 	[System.Security.SuppressUnmanagedCodeSecurity]
@@ -392,13 +392,13 @@ internal partial class Module1
 		{
 			if (ulong.MaxValue < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new(_Count);
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -417,13 +417,13 @@ internal partial class Module1
 		{
 			if (ulong.MaxValue < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new(_Count);
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -533,13 +533,13 @@ internal partial class Module1
 		{
 			if (ulong.MaxValue < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new(_Count);
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -737,13 +737,13 @@ internal partial class Module1
 		{
 			if (((ulong.MaxValue / 64uL)) < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 64uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -762,13 +762,13 @@ internal partial class Module1
 		{
 			if (((ulong.MaxValue / 64uL)) < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 64uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -806,13 +806,13 @@ internal partial class Module1
 		{
 			if (((ulong.MaxValue / 64uL)) < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 64uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -1061,13 +1061,13 @@ internal partial class Module1
 		{
 			if (9223372036854775807uL < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 2uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -1086,13 +1086,13 @@ internal partial class Module1
 		{
 			if (9223372036854775807uL < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 2uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -1153,13 +1153,13 @@ internal partial class Module1
 		{
 			if (9223372036854775807uL < _Count)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 			memory = @new((_Count * 2uL));
 			if (memory == null)
 			{
-				hla();
+				_Xbad_alloc();
 				return null;
 			}
 		}
@@ -1295,7 +1295,7 @@ internal partial class Module1
 
 	internal static unsafe std.ios_base* ezf(std.ios_base* _Iosbase)
 	{
-		hlh(_Iosbase, 8192, 12288);
+		setf(_Iosbase, 8192, 12288);
 		return _Iosbase;
 	}
 
@@ -4734,7 +4734,7 @@ internal partial class Module1
 	/// recorded.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hin()
+	internal static bool IsInDllMain()
 	{
 		int attached;
 		if (__native_dllmain_reason == uint.MaxValue)
@@ -4749,13 +4749,13 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hio()
+	internal static bool IsInProcessAttach()
 	{
 		return (((byte)((((__native_dllmain_reason == 1u)) ? 1 : 0))) != 0); ;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hip()
+	internal static bool IsInProcessDetach()
 	{
 		return (((byte)((((__native_dllmain_reason == 0u)) ? 1 : 0))) != 0); ;
 	}
@@ -4765,7 +4765,7 @@ internal partial class Module1
 	/// for 1 and 0.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hiq()
+	internal static bool IsSafeForManagedCode()
 	{
 		int attached;
 		if (__native_dllmain_reason == uint.MaxValue)
@@ -4796,24 +4796,24 @@ internal partial class Module1
 	/// Throws one exception that carries both the original load failure and the one raised while
 	/// cleaning up after it.
 	/// </summary>
-	internal static void hir(System.Exception innerException, System.Exception nestedException)
+	internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
 	{
-		throw new e.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+		throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
-	internal static void his(string errorMessage)
+	internal static void ThrowModuleLoadException(string errorMessage)
 	{
-		throw new e.ModuleLoadException(errorMessage);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
 	}
 
-	internal static void his(string errorMessage, System.Exception innerException)
+	internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException)
 	{
-		throw new e.ModuleLoadException(errorMessage, innerException);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
 	}
 
-	internal static void hit(System.EventHandler handler)
+	internal static void RegisterModuleUninitializer(System.EventHandler handler)
 	{
-		e.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+		CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	[System.Security.SecuritySafeCritical]
@@ -4824,15 +4824,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// &amp;&amp; binds tighter than ||. Initialization is needed if hiy holds and eec is clear, or
-	/// if hiz holds, eef is clear and native start-up is still uninitialized.
+	/// &amp;&amp; binds tighter than ||. Initialization is needed if HasPerProcess holds and
+	/// InitializedPerProcess is clear, or if HasNative holds, InitializedNative is clear and native
+	/// start-up is still uninitialized.
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hja()
+	internal static bool NeedsInitialization()
 	{
 		int needsInitialization;
-		if (hiy() && !eec || hiz() && !eef && __native_startup_state == __enative_startup_state.__uninitialized)
+		if (HasPerProcess() && !InitializedPerProcess || HasNative() && !InitializedNative && __native_startup_state == __enative_startup_state.__uninitialized)
 		{
 			needsInitialization = 1;
 		}
@@ -4844,19 +4845,19 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hjb()
+	internal static bool NeedsUninitialization()
 	{
-		return eee;
+		return Entered;
 	}
 
 	internal static void hjd()
 	{
-		eea = 0;
+		Initialized = 0;
 	}
 
 	internal static void hje()
 	{
-		edy = 0;
+		Uninitialized = 0;
 	}
 
 	internal static void hjf()
@@ -4866,149 +4867,153 @@ internal partial class Module1
 
 	internal static void hjg()
 	{
-		edn = e.Progress.State.NotStarted;
+		edn = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void hjh()
 	{
-		edv = e.Progress.State.NotStarted;
+		edv = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void hji()
 	{
-		eed = e.Progress.State.NotStarted;
+		eed = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	internal static void hjj()
 	{
-		eds = e.Progress.State.NotStarted;
+		eds = CrtImplementationDetails.Progress.State.NotStarted;
 	}
 
 	/// <summary>
-	/// Stores this stage's failure message before hjc runs, so a failure inside hjc reports it.
+	/// Stores this stage's failure message before InitializeDefaultDomain runs, so a failure inside
+	/// InitializeDefaultDomain reports it.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjl(e.LanguageSupport* self)
+	internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* self)
 	{
-		hkb((wm*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		hjc();
+		hkb((gcroot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+		InitializeDefaultDomain();
 	}
 
 	/// <summary>
-	/// Same pattern: the message is stored first, then hju is registered to run when the module is
-	/// uninitialized.
+	/// Same pattern: the message is stored first, then DomainUnload is registered to run when the
+	/// module is uninitialized.
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjp(e.LanguageSupport* self)
+	internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* self)
 	{
-		hkb((wm*)self, "The C++ module failed to load during registration for the unload events.\n");
-		hit(new System.EventHandler(hju));
+		hkb((gcroot*)self, "The C++ module failed to load during registration for the unload events.\n");
+		RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
 	}
 
 	[System.Security.SecurityCritical]
-	internal static void hjr()
+	internal static void UninitializeAppDomain()
 	{
 		_app_exit_callback();
 	}
 
 	/// <summary>
-	/// Exit callback that runs _exit_callback and clears eec. _cexit and the reset to uninitialized
-	/// run only when eeo is set, so a later load can start the native side again; eeo is cleared so
-	/// this happens once. eef is cleared last.
+	/// Exit callback that runs _exit_callback and clears InitializedPerProcess. _cexit and the reset
+	/// to uninitialized run only when InitializedNativeFromCCTOR is set, so a later load can start the
+	/// native side again; InitializedNativeFromCCTOR is cleared so this happens once.
+	/// InitializedNative is cleared last.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static unsafe int hjs(void* cookie)
+	internal static unsafe int UninitializeDefaultDomain(void* cookie)
 	{
 		_exit_callback();
-		eec = false;
-		if (eeo)
+		InitializedPerProcess = false;
+		if (InitializedNativeFromCCTOR)
 		{
 			_cexit();
 			__native_startup_state = __enative_startup_state.__uninitialized;
-			eeo = false;
+			InitializedNativeFromCCTOR = false;
 		}
-		eef = false;
+		InitializedNative = false;
 		return 0;
 	}
 
 	/// <summary>
-	/// Unload event handler. Interlocked.Exchange lets only the first call with eea set proceed,
-	/// even if the event arrives twice or on two threads. The decrement of eeg shows whether this
-	/// is the last counted load, and only that one runs hjt after hjr.
+	/// Unload event handler. Interlocked.Exchange lets only the first call with Initialized set
+	/// proceed, even if the event arrives twice or on two threads. The decrement of DomainCount shows
+	/// whether this is the last counted load, and only that one runs UninitializeDefaultDomainIfNeeded
+	/// after UninitializeAppDomain.
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Runtime.ConstrainedExecution.PrePrepareMethod]
-	internal static void hju(object source, System.EventArgs arguments)
+	internal static void DomainUnload(object source, System.EventArgs arguments)
 	{
-		if (eea != 0 && System.Threading.Interlocked.Exchange(ref edy, 1) == 0)
+		if (Initialized != 0 && System.Threading.Interlocked.Exchange(ref Uninitialized, 1) == 0)
 		{
-			bool isLastUnload = System.Threading.Interlocked.Decrement(ref eeg) == 0;
-			hjr();
+			bool isLastUnload = System.Threading.Interlocked.Decrement(ref DomainCount) == 0;
+			UninitializeAppDomain();
 			if (isLastUnload)
 			{
-				hjt();
+				UninitializeDefaultDomainIfNeeded();
 			}
 		}
 	}
 
 	/// <summary>
-	/// Undo path after a failed load, with the same decrement and exit steps as hju. An exception
-	/// raised here is combined with the original by hir, so neither is lost.
+	/// Undo path after a failed load, with the same decrement and exit steps as DomainUnload. An
+	/// exception raised here is combined with the original by ThrowNestedModuleLoadException, so
+	/// neither is lost.
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void hjv(e.LanguageSupport* self, System.Exception innerException)
+	internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* self, System.Exception innerException)
 	{
 		try
 		{
-			bool isLastUnload = (((byte)((((System.Threading.Interlocked.Decrement(ref eeg) == 0)) ? 1 : 0))) != 0);
-			hjr();
+			bool isLastUnload = (((byte)((((System.Threading.Interlocked.Decrement(ref DomainCount) == 0)) ? 1 : 0))) != 0);
+			UninitializeAppDomain();
 			if (isLastUnload)
 			{
-				hjt();
+				UninitializeDefaultDomainIfNeeded();
 			}
 		}
 		catch (System.Exception nestedException)
 		{
-			hir(innerException, nestedException);
+			ThrowNestedModuleLoadException(innerException, nestedException);
 		}
 		catch
 		{
-			hir(innerException, null);
+			ThrowNestedModuleLoadException(innerException, null);
 		}
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe e.LanguageSupport* hjw(e.LanguageSupport* self)
+	internal static unsafe CrtImplementationDetails.LanguageSupport* hjw(CrtImplementationDetails.LanguageSupport* self)
 	{
-		hjz((wm*)self);
+		hjz((gcroot*)self);
 		return self;
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjx(e.LanguageSupport* self)
+	internal static unsafe void hjx(CrtImplementationDetails.LanguageSupport* self)
 	{
-		hka((wm*)self);
+		hka((gcroot*)self);
 	}
 
 	/// <summary>
 	/// Module start-up. The failure message is stored before the stage runs, so the catch can
-	/// report it. eeg is raised inside a finally so that a thread abort cannot separate the
-	/// increment from the registered flag. Only a load that was counted is undone through hjv.
+	/// report it. DomainCount is raised inside a finally so that a thread abort cannot separate the
+	/// increment from the registered flag. Only a load that was counted is undone through Cleanup.
 	/// </summary>
 	[System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjy(e.LanguageSupport* self)
+	internal static unsafe void Initialize(CrtImplementationDetails.LanguageSupport* self)
 	{
 		bool registered = false;
 		System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
-			hkb((wm*)self, "The C++ module failed to load.\n");
+			hkb((gcroot*)self, "The C++ module failed to load.\n");
 			System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
 			// Empty try whose work sits in the finally, which a thread abort cannot interrupt.
 			try
@@ -5016,29 +5021,29 @@ internal partial class Module1
 			}
 			finally
 			{
-				System.Threading.Interlocked.Increment(ref eeg);
+				System.Threading.Interlocked.Increment(ref DomainCount);
 				registered = true;
 			}
-			hjq(self);
+			_Initialize(self);
 		}
 		catch (System.Exception exception)
 		{
-			// Undo only when eeg was raised, which keeps the count balanced.
+			// Undo only when DomainCount was raised, which keeps the count balanced.
 			if (registered)
 			{
-				hjv(self, exception);
+				Cleanup(self, exception);
 			}
-			// his always throws, wrapping the failure with the message of the stage that was
-			// running.
-			his(hkc((wm*)self), exception);
+			// ThrowModuleLoadException always throws, wrapping the failure with the message of the stage
+			// that was running.
+			ThrowModuleLoadException(hkc((gcroot*)self), exception);
 		}
 		catch
 		{
 			if (registered)
 			{
-				hjv(self, null);
+				Cleanup(self, null);
 			}
-			his(hkc((wm*)self), null);
+			ThrowModuleLoadException(hkc((gcroot*)self), null);
 		}
 	}
 
@@ -5048,7 +5053,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe wm* hjz(wm* self)
+	internal static unsafe gcroot* hjz(gcroot* self)
 	{
 		System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*((void**)self) = handle.ToPointer();
@@ -5061,7 +5066,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void hka(wm* self)
+	internal static unsafe void hka(gcroot* self)
 	{
 		System.IntPtr pointer = new System.IntPtr(*((long*)self));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -5075,7 +5080,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe wm* hkb(wm* self, string t)
+	internal static unsafe gcroot* hkb(gcroot* self, string t)
 	{
 		System.IntPtr pointer = new System.IntPtr(*((long*)self));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -5087,7 +5092,7 @@ internal partial class Module1
 	/// Reads back the last string stored by hkb, or null if none has been set since hjz.
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe string hkc(wm* self)
+	internal static unsafe string hkc(gcroot* self)
 	{
 		System.IntPtr pointer = new System.IntPtr(*((long*)self));
 		System.Runtime.InteropServices.GCHandle handle = (System.Runtime.InteropServices.GCHandle)pointer;
@@ -5095,16 +5100,16 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Rebuilds the GCHandle from the raw pointer in egq and returns it boxed, or null when none is
+	/// Rebuilds the GCHandle from the raw pointer in _lock and returns it boxed, or null when none is
 	/// stored.
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe System.ValueType hke()
+	internal static unsafe System.ValueType _handle()
 	{
-		if (egq != null)
+		if (_lock != null)
 		{
-			System.IntPtr pointer = new System.IntPtr(egq);
+			System.IntPtr pointer = new System.IntPtr(_lock);
 			return System.Runtime.InteropServices.GCHandle.FromIntPtr(pointer);
 		}
 		return null;
@@ -5112,58 +5117,58 @@ internal partial class Module1
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void hkf(object value)
+	internal static unsafe void _lock_Construct(object value)
 	{
-		egq = null;
-		hkg(value);
+		_lock = null;
+		_lock_Set(value);
 	}
 
 	/// <summary>
-	/// Reference-counts the lock object. The first caller creates it through hkf and resets the
-	/// count, and every caller adds one. Each call must be paired with hkl.
+	/// Reference-counts the lock object. The first caller creates it through _lock_Construct and
+	/// resets the count, and every caller adds one. Each call must be paired with RemoveRef.
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe void hkk()
+	internal static unsafe void AddRef()
 	{
-		if (!hkj())
+		if (!IsInitialized())
 		{
-			hkf(new object());
+			_lock_Construct(new object());
 			// The count is reset only when a new lock is made, so no count from an earlier lock
 			// carries over.
-			egp = 0;
+			_ref_count = 0;
 		}
-		egp = egp + 1;
+		_ref_count = _ref_count + 1;
 	}
 
 	/// <summary>
-	/// Drops one reference and runs hki when the count reaches zero. Must be paired with an earlier
-	/// hkk.
+	/// Drops one reference and runs _lock_Destruct when the count reaches zero. Must be paired with an
+	/// earlier AddRef.
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static void hkl()
+	internal static void RemoveRef()
 	{
-		egp = egp + -1;
-		if (egp == 0)
+		_ref_count = _ref_count + -1;
+		if (_ref_count == 0)
 		{
-			hki();
+			_lock_Destruct();
 		}
 	}
 
 	/// <summary>
 	/// Enters the monitor only when the lock exists and reports whether it did, so the caller knows
-	/// whether a matching hkp is due.
+	/// whether a matching __global_unlock is due.
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hko()
+	internal static bool __global_lock()
 	{
 		bool entered = false;
-		if (hkj())
+		if (IsInitialized())
 		{
-			hkm();
+			Enter();
 			entered = true;
 		}
 		return entered;
@@ -5172,12 +5177,12 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hkp()
+	internal static bool __global_unlock()
 	{
 		bool exited = false;
-		if (hkj())
+		if (IsInitialized())
 		{
-			hkn();
+			Exit();
 			exited = true;
 		}
 		return exited;
@@ -5186,47 +5191,47 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hkq()
+	internal static bool __alloc_global_lock()
 	{
-		hkk();
-		return hkj();
+		AddRef();
+		return IsInitialized();
 	}
 
 	/// <summary>
-	/// The lock exists exactly when egq is non-null.
+	/// The lock exists exactly when _lock is non-null.
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
 	[System.Diagnostics.DebuggerStepThrough]
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool hkj()
+	internal static unsafe bool IsInitialized()
 	{
-		return (egq != null);
+		return (_lock != null);
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static void hkm()
+	internal static void Enter()
 	{
-		System.Threading.Monitor.Enter(hkh());
+		System.Threading.Monitor.Enter(_lock_Get());
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static void hkn()
+	internal static void Exit()
 	{
-		System.Threading.Monitor.Exit(hkh());
+		System.Threading.Monitor.Exit(_lock_Get());
 	}
 
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static void hkr()
+	internal static void __dealloc_global_lock()
 	{
-		hkl();
+		RemoveRef();
 	}
 
 	/// <summary>
-	/// Sets up the module exit list only when hkq reports a lock handle. 256 bytes give 32
-	/// eight-byte function-pointer slots, begin and end start equal for an empty list, and the
+	/// Sets up the module exit list only when __alloc_global_lock reports a lock handle. 256 bytes
+	/// give 32 eight-byte function-pointer slots, begin and end start equal for an empty list, and the
 	/// begin pointer is stored encoded. Returns 0 when nothing was set up.
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
@@ -5235,30 +5240,31 @@ internal partial class Module1
 	{
 		bool expected = true;
 		int result = 0;
-		// hkq first raises the lock count and then reports whether the lock handle exists.
-		if (hkq() == expected)
+		// __alloc_global_lock first raises the lock count and then reports whether the lock handle
+		// exists.
+		if (__alloc_global_lock() == expected)
 		{
 			System.IntPtr memory = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
-			// egn and ego hold the same encoded value, so both must go through DecodePointer
-			// before they are compared or written through.
-			egn = (delegate*<void>*)EncodePointer(memory.ToPointer());
-			ego = egn;
-			egm = 32uL;
+			// __onexitbegin_m and __onexitend_m hold the same encoded value, so both must go through
+			// DecodePointer before they are compared or written through.
+			__onexitbegin_m = (delegate*<void>*)EncodePointer(memory.ToPointer());
+			__onexitend_m = __onexitbegin_m;
+			__exit_list_size = 32uL;
 			result = 1;
 		}
 		return result;
 	}
 
 	/// <summary>
-	/// Same set-up for the app-domain list, but this returns 1 even when hkq is false and the list
-	/// stays unset.
+	/// Same set-up for the app-domain list, but this returns 1 even when __alloc_global_lock is false
+	/// and the list stays unset.
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
 	internal static unsafe int _initatexit_app_domain()
 	{
 		bool expected = true;
-		if (hkq() == expected)
+		if (__alloc_global_lock() == expected)
 		{
 			System.IntPtr memory = System.Runtime.InteropServices.Marshal.AllocHGlobal(256);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(memory.ToPointer());
@@ -5271,12 +5277,12 @@ internal partial class Module1
 	[System.Diagnostics.DebuggerStepThrough]
 	internal static System.ModuleHandle hks()
 	{
-		return typeof(e.ThisModule).Module.ModuleHandle;
+		return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
 	}
 
 	/// <summary>
 	/// Treats the pointer's value as a metadata token and resolves it to a callable native function
-	/// pointer in the module that defines e.ThisModule.
+	/// pointer in the module that defines CrtImplementationDetails.ThisModule.
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
@@ -5792,34 +5798,34 @@ internal partial class Module1
 	}
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static int eeg;
+	internal static int DomainCount;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool eec;
+	internal static bool InitializedPerProcess;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool eef;
+	internal static bool InitializedNative;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool eee;
+	internal static bool Entered;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static bool eeo;
+	internal static bool InitializedNativeFromCCTOR;
 
 	/// <summary>
 	/// Start of the module exit list, held in encoded form like __onexitbegin_app_domain.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* egn;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static unsafe delegate*<void>* ego;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	/// <summary>
 	/// Capacity of the module exit list in slots.
 	/// </summary>
 	[System.Runtime.CompilerServices.FixedAddressValueType]
-	internal static ulong egm;
+	internal static ulong __exit_list_size;
 
 	/// <summary>
 	/// uint.MaxValue until a reason is recorded.
@@ -5843,11 +5849,11 @@ internal partial class Module1
 		hjh();
 		hji();
 		hjj();
-		e.LanguageSupport languageSupport;
+		CrtImplementationDetails.LanguageSupport languageSupport;
 		hjw(&languageSupport);
 		try
 		{
-			hjy(&languageSupport);
+			Initialize(&languageSupport);
 		}
 		finally
 		{
@@ -5856,38 +5862,39 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The stages of start-up in order; hjl and hjp store their own failure messages.
+	/// The stages of start-up in order; InitializeDefaultAppDomain and InitializeUninitializer store
+	/// their own failure messages.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjq(e.LanguageSupport* self)
+	internal static unsafe void _Initialize(CrtImplementationDetails.LanguageSupport* self)
 	{
-		hjl(self);
+		InitializeDefaultAppDomain(self);
 		_initatexit_app_domain();
-		eea = 1;
-		hjp(self);
+		Initialized = 1;
+		InitializeUninitializer(self);
 	}
 
 	/// <summary>
-	/// Sets up the module exit list when hja says start-up is needed, then marks the per-process
-	/// part started and the default domain entered.
+	/// Sets up the module exit list when NeedsInitialization says start-up is needed, then marks the
+	/// per-process part started and the default domain entered.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static void hjc()
+	internal static void InitializeDefaultDomain()
 	{
-		if (hja())
+		if (NeedsInitialization())
 		{
 			_initatexit_m();
-			eec = true;
-			eee = true;
+			InitializedPerProcess = true;
+			Entered = true;
 		}
 	}
 
 	[System.Security.SecurityCritical]
-	internal static unsafe void hjt()
+	internal static unsafe void UninitializeDefaultDomainIfNeeded()
 	{
-		if (hjb())
+		if (NeedsUninitialization())
 		{
-			hjs(null);
+			UninitializeDefaultDomain(null);
 		}
 	}
 
@@ -5895,7 +5902,7 @@ internal partial class Module1
 	/// The module has per-process start-up: its exit list.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hiy()
+	internal static bool HasPerProcess()
 	{
 		return true;
 	}
@@ -5904,7 +5911,7 @@ internal partial class Module1
 	/// The module has no native start-up.
 	/// </summary>
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static bool hiz()
+	internal static bool HasNative()
 	{
 		return false;
 	}
@@ -5916,20 +5923,20 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static unsafe void _exit_callback()
 	{
-		if (egn != null)
+		if (__onexitbegin_m != null)
 		{
-			delegate*<void>* begin = (delegate*<void>*)DecodePointer(egn);
-			delegate*<void>* end = (delegate*<void>*)DecodePointer(ego);
+			delegate*<void>* begin = (delegate*<void>*)DecodePointer(__onexitbegin_m);
+			delegate*<void>* end = (delegate*<void>*)DecodePointer(__onexitend_m);
 			while (end > begin)
 			{
 				end = end - 1;
 				(*end)();
 			}
 			System.Runtime.InteropServices.Marshal.FreeHGlobal(new System.IntPtr(begin));
-			egn = null;
-			ego = null;
-			egm = 0uL;
-			hkr();
+			__onexitbegin_m = null;
+			__onexitend_m = null;
+			__exit_list_size = 0uL;
+			__dealloc_global_lock();
 		}
 	}
 
@@ -5952,36 +5959,37 @@ internal partial class Module1
 			__onexitbegin_app_domain = null;
 			__onexitend_app_domain = null;
 			__exit_list_size_app_domain = 0uL;
-			hkr();
+			__dealloc_global_lock();
 		}
 	}
 
 	/// <summary>
-	/// Keeps value alive in a GCHandle whose raw value egq holds; hke rebuilds the handle from it.
+	/// Keeps value alive in a GCHandle whose raw value _lock holds; _handle rebuilds the handle from
+	/// it.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static unsafe void hkg(object value)
+	internal static unsafe void _lock_Set(object value)
 	{
 		System.Runtime.InteropServices.GCHandle handle = System.Runtime.InteropServices.GCHandle.Alloc(value);
-		egq = System.Runtime.InteropServices.GCHandle.ToIntPtr(handle).ToPointer();
+		_lock = System.Runtime.InteropServices.GCHandle.ToIntPtr(handle).ToPointer();
 	}
 
 	/// <summary>
-	/// The lock object: the target of the handle in egq.
+	/// The lock object: the target of the handle in _lock.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static object hkh()
+	internal static object _lock_Get()
 	{
-		return ((System.Runtime.InteropServices.GCHandle)hke()).Target;
+		return ((System.Runtime.InteropServices.GCHandle)_handle()).Target;
 	}
 
 	/// <summary>
-	/// Frees the handle in egq, which removes the lock.
+	/// Frees the handle in _lock, which removes the lock.
 	/// </summary>
 	[System.Security.SecurityCritical]
-	internal static unsafe void hki()
+	internal static unsafe void _lock_Destruct()
 	{
-		((System.Runtime.InteropServices.GCHandle)hke()).Free();
-		egq = null;
+		((System.Runtime.InteropServices.GCHandle)_handle()).Free();
+		_lock = null;
 	}
 }

@@ -61,7 +61,7 @@ internal partial class Module1
 	/// <summary>
 	/// Reports a failed allocation the way bad_alloc does.
 	/// </summary>
-	internal static void hla()
+	internal static void _Xbad_alloc()
 	{
 		throw new System.OutOfMemoryException();
 	}
@@ -82,7 +82,7 @@ internal partial class Module1
 	/// <summary>
 	/// ios_base::setf: the flags under p2 become those of p1, the others stay; returns the old flags.
 	/// </summary>
-	internal static unsafe int hlh(std.ios_base* p0, int p1, int p2)
+	internal static unsafe int setf(std.ios_base* p0, int p1, int p2)
 	{
 		int old = *((int*)p0);
 		*((int*)p0) = (old & ~p2) | (p1 & p2);

@@ -1,8 +1,8 @@
-namespace e
+namespace CrtImplementationDetails
 {
 	/// <summary>
-	/// The native class that runs the module's start-up; its one field is a wm, the GCHandle that holds
-	/// the failure message of the stage that is running.
+	/// The native class that runs the module's start-up; its one field is a gcroot, the GCHandle that
+	/// holds the failure message of the stage that is running.
 	/// </summary>
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8)]
 	internal struct LanguageSupport { }
