@@ -132,7 +132,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe sbyte* copy(sbyte* _First1, sbyte* _First2, ulong _Count)
 	{
-		return (((_Count == 0uL) ? _First1 : ((sbyte*)memmove(_First1, _First2, _Count)))); ;
+		return _Count == 0uL ? _First1 : (sbyte*)memmove(_First1, _First2, _Count);
 	}
 
 	internal static unsafe void assign(sbyte* _Left, sbyte* _Right)
@@ -166,7 +166,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool eil(std.error_category* self, std.error_category* _Right)
 	{
-		return (((byte)(((self == _Right)) ? 1 : 0)) != 0); ;
+		return self == _Right;
 	}
 
 	internal static unsafe int ein(std.error_code* self)
@@ -735,7 +735,7 @@ internal partial class Module1
 		void* memory = null;
 		if (_Count != 0uL)
 		{
-			if (((ulong.MaxValue / 64uL)) < _Count)
+			if (ulong.MaxValue / 64uL < _Count)
 			{
 				_Xbad_alloc();
 				return null;
@@ -760,7 +760,7 @@ internal partial class Module1
 		void* memory = null;
 		if (_Count != 0uL)
 		{
-			if (((ulong.MaxValue / 64uL)) < _Count)
+			if (ulong.MaxValue / 64uL < _Count)
 			{
 				_Xbad_alloc();
 				return null;
@@ -804,7 +804,7 @@ internal partial class Module1
 		void* memory = null;
 		if (_Count != 0uL)
 		{
-			if (((ulong.MaxValue / 64uL)) < _Count)
+			if (ulong.MaxValue / 64uL < _Count)
 			{
 				_Xbad_alloc();
 				return null;
@@ -920,7 +920,7 @@ internal partial class Module1
 
 	internal static double etj(int _Left, double _Right)
 	{
-		return System.Math.Pow(((double)_Left), _Right);
+		return System.Math.Pow(_Left, _Right);
 	}
 
 	internal static unsafe void setOnePole(Dsp.Biquad* self, std.av pole, std.av zero)
@@ -955,7 +955,7 @@ internal partial class Module1
 			arithmetic = mean;
 		}
 		while (difference < previousDifference);
-		return 3.1415926535897931 / (mean + mean);
+		return System.Math.PI / (mean + mean);
 	}
 
 	internal static unsafe Dsp.ParamID getId(Dsp.ParamInfo* self)
@@ -979,7 +979,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe char* copy(char* _First1, char* _First2, ulong _Count)
 	{
-		return (((_Count == 0uL) ? _First1 : ((char*)memmove(_First1, _First2, (_Count * 2uL))))); ;
+		return _Count == 0uL ? _First1 : (char*)memmove(_First1, _First2, _Count * 2uL);
 	}
 
 	internal static unsafe void assign(char* _Left, char* _Right)
@@ -1238,7 +1238,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool eq(sbyte* _Left, sbyte* _Right)
 	{
-		return (((byte)((((*_Left == *_Right)) ? 1 : 0))) != 0); ;
+		return *_Left == *_Right;
 	}
 
 	/// <summary>
@@ -1261,7 +1261,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool eq_int_type(int* _Left, int* _Right)
 	{
-		return (((byte)((((*_Left == *_Right)) ? 1 : 0))) != 0); ;
+		return *_Left == *_Right;
 	}
 
 	/// <summary>
@@ -1346,7 +1346,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void setup(Dsp.RBJ.LowPass* self, double sampleRate, double cutoffFrequency, double q)
 	{
-		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (cutoffFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		// q must be non-zero, since q = 0 makes alpha infinite. A cutoff of 0 makes sin(omega),
 		// and with it alpha, zero.
@@ -1362,7 +1362,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void setup(Dsp.RBJ.HighPass* self, double sampleRate, double cutoffFrequency, double q)
 	{
-		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (cutoffFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		double alpha = System.Math.Sin(omega) / (q * 2.0);
 		double onePlusCos = cosOmega + 1.0;
@@ -1377,7 +1377,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void setup(Dsp.RBJ.BandPass1* self, double sampleRate, double centerFrequency, double bandWidth)
 	{
-		double omega = (centerFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (centerFrequency * System.Math.Tau) / sampleRate;
 		double alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
 		double gain = alpha * bandWidth;
 		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), gain, 0.0, -gain);
@@ -1390,7 +1390,7 @@ internal partial class Module1
 	internal static unsafe void setup(Dsp.RBJ.BandPass2* self, double sampleRate, double centerFrequency, double bandWidth)
 	{
 		double alpha;
-		double omega = (centerFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (centerFrequency * System.Math.Tau) / sampleRate;
 		alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
 		setCoefficients((Dsp.BiquadBase*)self, (alpha + 1.0), (System.Math.Cos(omega) * -2.0), (1.0 - alpha), alpha, 0.0, -alpha);
 	}
@@ -1404,7 +1404,7 @@ internal partial class Module1
 	{
 		double twoCos;
 		double alpha;
-		double omega = (centerFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (centerFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		alpha = System.Math.Sin(omega) / (bandWidth * 2.0);
 		twoCos = cosOmega * -2.0;
@@ -1420,7 +1420,7 @@ internal partial class Module1
 	internal static unsafe void setup(Dsp.RBJ.LowShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
 	{
 		double amplitude = System.Math.Pow(10.0, gainDb / 40.0);
-		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (cutoffFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		// shelfSlope must be non-zero, and a slope steep enough to make the radicand negative
 		// turns every coefficient into NaN. gainDb = 0 gives amplitude 1, so numerator and
@@ -1445,7 +1445,7 @@ internal partial class Module1
 	internal static unsafe void setup(Dsp.RBJ.HighShelf* self, double sampleRate, double cutoffFrequency, double gainDb, double shelfSlope)
 	{
 		double amplitude = System.Math.Pow(10.0, gainDb / 40.0);
-		double omega = (cutoffFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (cutoffFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		double shelf = System.Math.Sqrt((((1.0 / amplitude) + amplitude) * ((1.0 / shelfSlope) - 1.0) + 2.0)) * (System.Math.Sin(omega) * 0.5) * (System.Math.Sqrt(amplitude) * 2.0);
 		double ampPlusOne = amplitude + 1.0;
@@ -1470,7 +1470,7 @@ internal partial class Module1
 		double alphaTimesAmp;
 		double alpha;
 		double amplitude = System.Math.Pow(10.0, gainDb / 40.0);
-		omega = (centerFrequency * 6.2831853071795862) / sampleRate;
+		omega = (centerFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		sinOmega = System.Math.Sin(omega);
 		// centerFrequency must be above zero, because at zero omega/sinOmega is 0/0 and every
@@ -1488,7 +1488,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void setup(Dsp.RBJ.AllPass* self, double sampleRate, double phaseFrequency, double q)
 	{
-		double omega = (phaseFrequency * 6.2831853071795862) / sampleRate;
+		double omega = (phaseFrequency * System.Math.Tau) / sampleRate;
 		double cosOmega = System.Math.Cos(omega);
 		double alpha = System.Math.Sin(omega) / (q * 2.0);
 		double onePlusAlpha = alpha + 1.0;
@@ -4736,28 +4736,19 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsInDllMain()
 	{
-		int attached;
-		if (__native_dllmain_reason == uint.MaxValue)
-		{
-			attached = 0;
-		}
-		else
-		{
-			attached = 1;
-		}
-		return (((byte)attached) != 0);
+		return __native_dllmain_reason != uint.MaxValue;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsInProcessAttach()
 	{
-		return (((byte)((((__native_dllmain_reason == 1u)) ? 1 : 0))) != 0); ;
+		return __native_dllmain_reason == 1u;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsInProcessDetach()
 	{
-		return (((byte)((((__native_dllmain_reason == 0u)) ? 1 : 0))) != 0); ;
+		return __native_dllmain_reason == 0u;
 	}
 
 	/// <summary>
@@ -4767,29 +4758,11 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool IsSafeForManagedCode()
 	{
-		int attached;
 		if (__native_dllmain_reason == uint.MaxValue)
-		{
-			attached = 0;
-		}
-		else
-		{
-			attached = 1;
-		}
-		if ((((byte)attached) == 0))
 		{
 			return true;
 		}
-		int otherReason;
-		if (((byte)((((__native_dllmain_reason == 1u)) ? 1 : 0))) == 0 && ((byte)((((__native_dllmain_reason == 0u)) ? 1 : 0))) == 0)
-		{
-			otherReason = 1;
-		}
-		else
-		{
-			otherReason = 0;
-		}
-		return (((byte)otherReason) != 0);
+		return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
 	}
 
 	/// <summary>
@@ -4832,16 +4805,7 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool NeedsInitialization()
 	{
-		int needsInitialization;
-		if (HasPerProcess() && !InitializedPerProcess || HasNative() && !InitializedNative && __native_startup_state == __enative_startup_state.__uninitialized)
-		{
-			needsInitialization = 1;
-		}
-		else
-		{
-			needsInitialization = 0;
-		}
-		return (((byte)needsInitialization) != 0);
+		return HasPerProcess() && !InitializedPerProcess || HasNative() && !InitializedNative && __native_startup_state == __enative_startup_state.__uninitialized;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -4969,7 +4933,7 @@ internal partial class Module1
 	{
 		try
 		{
-			bool isLastUnload = (((byte)((((System.Threading.Interlocked.Decrement(ref DomainCount) == 0)) ? 1 : 0))) != 0);
+			bool isLastUnload = System.Threading.Interlocked.Decrement(ref DomainCount) == 0;
 			UninitializeAppDomain();
 			if (isLastUnload)
 			{
