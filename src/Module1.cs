@@ -194,7 +194,7 @@ internal partial class Module1
 		hkz((std.exception*)self);
 	}
 
-	internal static unsafe std.av* ejy(std.av* self, double* _Right)
+	internal static unsafe std.complex* ejy(std.complex* self, double* _Right)
 	{
 		*((double*)self) += *_Right;
 		return self;
@@ -318,7 +318,7 @@ internal partial class Module1
 	[System.Security.SuppressUnmanagedCodeSecurity]
 	internal static extern unsafe void hll(std.dc* p0, int p1, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p2);
 
-	internal static unsafe double ekz(std.dn* self)
+	internal static unsafe double real(std._Complex_base* self)
 	{
 		return *((double*)self);
 	}
@@ -546,7 +546,7 @@ internal partial class Module1
 		return (sbyte*)memory;
 	}
 
-	internal static unsafe std.av* emw(std.av* _Arg)
+	internal static unsafe std.complex* emw(std.complex* _Arg)
 	{
 		return _Arg;
 	}
@@ -556,7 +556,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal static unsafe double emy(std.av* _Left)
+	internal static unsafe double real(std.complex* _Left)
 	{
 		return *((double*)_Left);
 	}
@@ -650,21 +650,21 @@ internal partial class Module1
 		return System.Math.Sqrt(_Left);
 	}
 
-	internal static unsafe std.av* enn(std.av* self, std.av* _Right)
+	internal static unsafe std.complex* enn(std.complex* self, std.complex* _Right)
 	{
-		epn((std.dn*)self, _Right);
+		_Mul((std._Complex_base*)self, _Right);
 		return self;
 	}
 
-	internal static unsafe std.av* eno(std.av* self, std.av* _Right)
+	internal static unsafe std.complex* eno(std.complex* self, std.complex* _Right)
 	{
-		epo((std.dn*)self, _Right);
+		_Div((std._Complex_base*)self, _Right);
 		return self;
 	}
 
 	internal static unsafe Dsp.ComplexPair* eka(Dsp.ComplexPair* self)
 	{
-		elb((std.dq*)self);
+		elb((std.pair*)self);
 		return self;
 	}
 
@@ -684,12 +684,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void eoi(std.dr* self)
+	internal static unsafe void eoi(std.vector* self)
 	{
 		_Tidy(self);
 	}
 
-	internal static unsafe void eoo(std.dr* self, Dsp.PoleZeroPair* first, Dsp.PoleZeroPair* last)
+	internal static unsafe void eoo(std.vector* self, Dsp.PoleZeroPair* first, Dsp.PoleZeroPair* last)
 	{
 	}
 
@@ -706,12 +706,12 @@ internal partial class Module1
 	/// <summary>
 	/// The largest element count whose size in 64-byte elements still fits in a ulong.
 	/// </summary>
-	internal static unsafe ulong max_size(std.dr* self)
+	internal static unsafe ulong max_size(std.vector* self)
 	{
 		return (ulong.MaxValue / 64uL);
 	}
 
-	internal static unsafe void eov(std.dr* self, Dsp.PoleZeroPair* _First, Dsp.PoleZeroPair* _Last)
+	internal static unsafe void eov(std.vector* self, Dsp.PoleZeroPair* _First, Dsp.PoleZeroPair* _Last)
 	{
 	}
 
@@ -785,7 +785,7 @@ internal partial class Module1
 		return (ulong.MaxValue / 64uL);
 	}
 
-	internal static unsafe std.dr* epx(std.dr* _Arg)
+	internal static unsafe std.vector* epx(std.vector* _Arg)
 	{
 		return _Arg;
 	}
@@ -822,7 +822,7 @@ internal partial class Module1
 	/// <summary>
 	/// Stores *_Right into the first double of self and returns the stored value, not self.
 	/// </summary>
-	internal static unsafe double ekz(std.dn* self, double* _Right)
+	internal static unsafe double real(std._Complex_base* self, double* _Right)
 	{
 		double value = *_Right;
 		*((double*)self) = value;
@@ -923,12 +923,12 @@ internal partial class Module1
 		return System.Math.Pow(_Left, _Right);
 	}
 
-	internal static unsafe void setOnePole(Dsp.Biquad* self, std.av pole, std.av zero)
+	internal static unsafe void setOnePole(Dsp.Biquad* self, std.complex pole, std.complex zero)
 	{
 		setOnePole((Dsp.BiquadBase*)self, pole, zero);
 	}
 
-	internal static unsafe void setTwoPole(Dsp.Biquad* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
+	internal static unsafe void setTwoPole(Dsp.Biquad* self, std.complex pole1, std.complex zero1, std.complex pole2, std.complex zero2)
 	{
 		setTwoPole((Dsp.BiquadBase*)self, pole1, zero1, pole2, zero2);
 	}
@@ -5278,22 +5278,22 @@ internal partial class Module1
 	/// <summary>
 	/// One pole and one zero: (1 − zero·z^-1) / (1 − pole·z^-1), from their real parts.
 	/// </summary>
-	internal static unsafe void setOnePole(Dsp.BiquadBase* self, std.av pole, std.av zero)
+	internal static unsafe void setOnePole(Dsp.BiquadBase* self, std.complex pole, std.complex zero)
 	{
-		setCoefficients(self, 1.0, -emy(&pole), 0.0, 1.0, -emy(&zero), 0.0);
+		setCoefficients(self, 1.0, -real(&pole), 0.0, 1.0, -real(&zero), 0.0);
 	}
 
 	/// <summary>
 	/// Two poles and two zeros: (1 − z1·z^-1)(1 − z2·z^-1) / ((1 − p1·z^-1)(1 − p2·z^-1)), whose
 	/// middle terms are minus the sums and whose last terms are the products, real parts taken.
 	/// </summary>
-	internal static unsafe void setTwoPole(Dsp.BiquadBase* self, std.av pole1, std.av zero1, std.av pole2, std.av zero2)
+	internal static unsafe void setTwoPole(Dsp.BiquadBase* self, std.complex pole1, std.complex zero1, std.complex pole2, std.complex zero2)
 	{
-		std.av poleProduct = pole1;
+		std.complex poleProduct = pole1;
 		enn(&poleProduct, &pole2);
-		std.av zeroProduct = zero1;
+		std.complex zeroProduct = zero1;
 		enn(&zeroProduct, &zero2);
-		setCoefficients(self, 1.0, -(emy(&pole1) + emy(&pole2)), emy(&poleProduct), 1.0, -(emy(&zero1) + emy(&zero2)), emy(&zeroProduct));
+		setCoefficients(self, 1.0, -(real(&pole1) + real(&pole2)), real(&poleProduct), 1.0, -(real(&zero1) + real(&zero2)), real(&zeroProduct));
 	}
 
 	/// <summary>
@@ -5302,7 +5302,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void setPoleZeroPair(Dsp.BiquadBase* self, Dsp.PoleZeroPair* pair)
 	{
-		std.av* values = (std.av*)pair;
+		std.complex* values = (std.complex*)pair;
 		double* parts = (double*)pair;
 		if (parts[2] == 0.0 && parts[3] == 0.0 && parts[6] == 0.0 && parts[7] == 0.0)
 		{
@@ -5337,7 +5337,7 @@ internal partial class Module1
 	/// <summary>
 	/// Complex self *= _Right.
 	/// </summary>
-	internal static unsafe void epn(std.dn* self, std.av* _Right)
+	internal static unsafe void _Mul(std._Complex_base* self, std.complex* _Right)
 	{
 		double* left = (double*)self;
 		double* right = (double*)_Right;
@@ -5349,7 +5349,7 @@ internal partial class Module1
 	/// <summary>
 	/// Complex self /= _Right.
 	/// </summary>
-	internal static unsafe void epo(std.dn* self, std.av* _Right)
+	internal static unsafe void _Div(std._Complex_base* self, std.complex* _Right)
 	{
 		double* left = (double*)self;
 		double* right = (double*)_Right;
@@ -5362,7 +5362,7 @@ internal partial class Module1
 	/// <summary>
 	/// Sets both complex values of the pair to zero.
 	/// </summary>
-	internal static unsafe void elb(std.dq* self)
+	internal static unsafe void elb(std.pair* self)
 	{
 		double* parts = (double*)self;
 		parts[0] = 0.0;
@@ -5735,7 +5735,7 @@ internal partial class Module1
 	/// <summary>
 	/// Frees the vector's buffer, if it holds one, and sets first, last and end to null.
 	/// </summary>
-	internal static unsafe void _Tidy(std.dr* self)
+	internal static unsafe void _Tidy(std.vector* self)
 	{
 		Dsp.PoleZeroPair** pointers = (Dsp.PoleZeroPair**)self;
 		if (pointers[0] != null)

@@ -9,7 +9,7 @@ namespace std
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
 	internal struct _System_error { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct av { }
+	internal struct complex { }
 	internal struct bw { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
 	internal struct bx { }
@@ -19,11 +19,11 @@ namespace std
 	internal struct cu { }
 	internal struct dc { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
-	internal struct dn { }
+	internal struct _Complex_base { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
-	internal struct dq { }
+	internal struct pair { }
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
-	internal struct dr { }
+	internal struct vector { }
 	internal struct dt { }
 	internal struct du { }
 	internal struct dv { }

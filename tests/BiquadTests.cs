@@ -16,9 +16,9 @@ public unsafe class BiquadTests
 		return (numerator / denominator).Magnitude;
 	}
 
-	private static std.av Complex(double real, double imaginary)
+	private static std.complex Complex(double real, double imaginary)
 	{
-		std.av value;
+		std.complex value;
 		((double*)&value)[0] = real;
 		((double*)&value)[1] = imaginary;
 		return value;
@@ -91,7 +91,7 @@ public unsafe class BiquadTests
 		AssertCoefficients(&biquad, 1, -1, 0.5, 2, 4, 2);
 
 		Dsp.BiquadPoleState state;
-		std.av* values = (std.av*)&state;
+		std.complex* values = (std.complex*)&state;
 		values[0] = Complex(0.5, 0.5);
 		values[1] = Complex(0.5, -0.5);
 		values[2] = Complex(-1, 0);
@@ -100,8 +100,8 @@ public unsafe class BiquadTests
 		Module1.eog(&biquad, &state);
 		AssertCoefficients(&biquad, 1, -1, 0.5, 3, 6, 3);
 
-		std.av a = Complex(1, 2);
-		std.av b = Complex(3, -1);
+		std.complex a = Complex(1, 2);
+		std.complex b = Complex(3, -1);
 		Module1.enn(&a, &b);
 		AssertCoefficients(&a, 5, 5);
 		Module1.eno(&a, &b);
@@ -119,7 +119,7 @@ public unsafe class BiquadTests
 	{
 		Dsp.Biquad biquad;
 		Dsp.PoleZeroPair pair;
-		std.av* values = (std.av*)&pair;
+		std.complex* values = (std.complex*)&pair;
 		values[0] = Complex(0.5, 0);
 		values[1] = Complex(0, 0);
 		values[2] = Complex(-1, 0);

@@ -32,7 +32,7 @@ public unsafe class RuntimeSupportTests
 		Assert.Equal(15uL, *((ulong*)&str + 3));
 		Assert.Equal(0, *(sbyte*)&str);
 
-		std.dr vector;
+		std.vector vector;
 		Dsp.PoleZeroPair** pointers = (Dsp.PoleZeroPair**)&vector;
 		pointers[0] = pairs;
 		pointers[1] = pairs + 2;
@@ -49,7 +49,7 @@ public unsafe class RuntimeSupportTests
 	[Fact]
 	public void AllocationPastTheLimitThrows()
 	{
-		Assert.Throws<System.OutOfMemoryException>(() => Module1.allocate((std.ej*)null, Module1.max_size((std.dr*)null) + 1));
+		Assert.Throws<System.OutOfMemoryException>(() => Module1.allocate((std.ej*)null, Module1.max_size((std.vector*)null) + 1));
 		Assert.Throws<System.OutOfMemoryException>(() => (System.IntPtr)Module1.allocate((std.ed*)null, 9223372036854775808uL));
 		Assert.True(Module1.allocate((std.ej*)null, 0) == null);
 	}
