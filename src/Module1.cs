@@ -4790,7 +4790,7 @@ internal partial class Module1
 	}
 
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe int hix(void* cookie)
+	internal static unsafe int DoNothing(void* cookie)
 	{
 		System.GC.KeepAlive(int.MaxValue);
 		return 0;
